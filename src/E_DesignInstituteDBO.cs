@@ -1,0 +1,46 @@
+using System.Data.OracleClient;
+using BelriFen.FrameWork.DAService;
+using BelriFen.Obrenix.BusinessEntity;
+using BelriFen.FrameWork.BusinessFramework;
+using BelriFen.FrameWork.BusinessImplement;
+using BelriFen.Obrenix.BusinessInterface;
+
+namespace BelriFen.Obrenix.BusinessImplement
+{
+    ///<summary>
+    /// E_DesignInstituteDBO business object processing class.
+    /// </summary>	
+    public class E_DesignInstituteDBO : E_DesignInstituteDBOBase
+    {
+        public E_DesignInstituteDBO()
+        {
+
+        }
+        /// <summary>
+        /// The injected DataAccess supplies the connection that every provider check reads; the
+        /// parameterless constructor leaves dac to be set elsewhere.
+        /// </summary>
+        public E_DesignInstituteDBO(DataAccess dac)
+        {
+            this.dac = dac;
+        }
+
+        #region override
+
+        public override void GetE_DesignInstituteEntity(E_DesignInstituteEntity item)
+        {
+            // A non-null CustomerID switches the lookup to the customer-number procedure, and only
+            // the SQL Server procedure name is used here, whatever the connection type.
+            if (item.CustomerID != null)
+            {
+                // GetByField looks the record up by a field other than the primary key.
+                base.GetByField("GetE_DesignInstituteEntityByCusoumerID", item);
+            }
+            else
+            {
+                base.GetByKey("GetE_DesignInstituteEntity", item);
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,28 @@
+using BelriFen.Obrenix.BusinessEntity;
+
+namespace BelriFen.Obrenix.BusinessImplement
+{
+	/// <summary>
+	/// This object represents the properties and methods of a H_FeeImageDBO.
+	/// </summary>
+
+	public class H_FeeImageDBO : H_FeeImageDBOBase
+	{
+		/// <summary>
+		/// Leaves dac unset, so a caller must assign it before any database method runs.
+		/// </summary>
+		public H_FeeImageDBO()
+		{
+		}
+
+		/// <summary>
+		/// The DBO has no scope handling of its own; the caller's DataAccess supplies the
+		/// connection and transaction.
+		/// </summary>
+		public H_FeeImageDBO(BelriFen.FrameWork.DAService.DataAccess dac)
+		{
+			this.dac = dac;
+		}
+	}
+ 
+}
