@@ -5,7 +5,7 @@ using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.Obrenix.BusinessInterface;
 using BelriFen.FrameWork.DAService;
 using BelriFen.FrameWork.Common;
-using BelriFen.FrameWork.Common.CommonDeclare;
+using static BelriFen.FrameWork.Common.CommonDeclare;
 using BelriFen.Obrenix.BusinessFramework;
 
 namespace BelriFen.Obrenix.BusinessImplement

@@ -1,5 +1,4 @@
 using BelriFen.FrameWork.DAService;
-using BelriFen.FrameWork.BusinessFramework;
 using BelriFen.FrameWork.Common;
 using System.Data.SqlClient;
 using BelriFen.Obrenix.BusinessEntity;

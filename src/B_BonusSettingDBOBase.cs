@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using BelriFen.FrameWork.DAService;
-using BelriFen.FrameWork.BusinessFramework;
 using BelriFen.FrameWork.Common;
 using System.Data.SqlClient;
 using BelriFen.Obrenix.BusinessEntity;

@@ -9,7 +9,6 @@ namespace BelriFen.Obrenix.BusinessImplement
     using BelriFen.Obrenix.BusinessEntity;
     using BelriFen.Obrenix.BusinessFramework.CommonUnit;
     using BelriFen.Obrenix.BusinessInterface;
-    using BelriFen.FrameWork.Business.EntConfig.EntImplement;
 
     /// <summary>
     /// 业务服务实现类:奖励设置表

@@ -5,7 +5,6 @@ using BelriFen.FrameWork.DAService;
 using BelriFen.FrameWork.Common;
 using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.Obrenix.BusinessInterface;
-using BelriFen.FrameWork.Business.EntConfig.EntImplement;
 
 namespace BelriFen.Obrenix.BusinessImplement
 {

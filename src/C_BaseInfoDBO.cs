@@ -1,6 +1,5 @@
 using BelriFen.FrameWork.DAService;
 using BelriFen.FrameWork.Common;
-using BelriFen.FrameWork.Common.CommonDeclare;
 using BelriFen.Obrenix.BusinessEntity;
 using System.Data.SqlClient;
 using System.Data.OracleClient;

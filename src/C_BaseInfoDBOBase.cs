@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using BelriFen.FrameWork.DAService;
 using BelriFen.FrameWork.Common;
-using BelriFen.FrameWork.Common.CommonDeclare;
 using BelriFen.Obrenix.BusinessEntity;
 using System.Data.SqlClient;
 using System.Data.OracleClient;

@@ -2,7 +2,6 @@ using BelriFen.FrameWork.DAService;
 using BelriFen.FrameWork.Common;
 using BelriFen.Obrenix.BusinessInterface;
 using BelriFen.Obrenix.BusinessEntity;
-using BelriFen.Obrenix.BusinessEntity.SearchEntity;
 
 namespace BelriFen.Obrenix.BusinessImplement
 {

@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using BelriFen.FrameWork.DAService;
 using BelriFen.FrameWork.Common;
-using BelriFen.FrameWork.Common.CommonDeclare;
+using static BelriFen.FrameWork.Common.CommonDeclare;
 using BelriFen.Obrenix.BusinessInterface;
 using BelriFen.Obrenix.BusinessEntity;
-using BelriFen.Obrenix.BusinessEntity.SearchEntity;
 
 namespace BelriFen.Obrenix.BusinessImplement
 {

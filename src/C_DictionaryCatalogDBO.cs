@@ -1,5 +1,4 @@
 using BelriFen.FrameWork.DAService;
-using BelriFen.FrameWork.Common.CommonEnum;
 using BelriFen.Obrenix.BusinessEntity;
 using System.Data.SqlClient;
 using System.Data.OracleClient;

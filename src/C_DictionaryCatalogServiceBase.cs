@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using BelriFen.FrameWork.DAService;
-using BelriFen.FrameWork.Common.CommonEnum;
 using System.Data.SqlClient;
 using System.Data.OracleClient;
 using BelriFen.Obrenix.BusinessInterface;
 using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.FrameWork.Common;
-using BelriFen.FrameWork.Log;
 
 namespace BelriFen.Obrenix.BusinessImplement
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.OracleClient;
 using System.Collections.Generic;
 using BelriFen.FrameWork.Common;
-using BelriFen.FrameWork.DAService.PageUtility;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessInterface;
 using BelriFen.Obrenix.BusinessEntity;

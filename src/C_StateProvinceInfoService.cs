@@ -1,5 +1,4 @@
 using BelriFen.FrameWork.Common;
-using BelriFen.FrameWork.DAService.PageUtility;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessInterface;
 using BelriFen.Obrenix.BusinessEntity;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BelriFen.FrameWork.Common;
-using BelriFen.FrameWork.DAService.PageUtility;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessInterface;
 using BelriFen.Obrenix.BusinessEntity;

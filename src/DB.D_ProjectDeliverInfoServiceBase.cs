@@ -4,9 +4,8 @@ using System.Collections.Generic;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessInterface;
 using BelriFen.Obrenix.BusinessEntity;
-using BelriFen.FrameWork.Common.CommonDeclare;
+using static BelriFen.FrameWork.Common.CommonDeclare;
 using BelriFen.FrameWork.Common;
-using BelriFen.FrameWork.DAService.Cache;
 
 namespace BelriFen.Obrenix.BusinessImplement
 {

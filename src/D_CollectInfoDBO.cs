@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 using System.Data.OracleClient;
 using System.Web;
 
-using BelriFen.FrameWork.Common.CommonTools;
-using BelriFen.FrameWork.Common.Entity;
 using BelriFen.FrameWork.Common;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessEntity;

@@ -5,8 +5,6 @@ using System.Data;
 using System.Web;
 using System.Collections.Generic;
 
-using BelriFen.FrameWork.Common.CommonTools;
-using BelriFen.FrameWork.Common.Entity;
 using BelriFen.FrameWork.Common;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessEntity;

@@ -1,8 +1,5 @@
 using System;
 
-using BelriFen.FrameWork.Common.CommonDeclare;
-using BelriFen.FrameWork.Common.CommonTools;
-using BelriFen.FrameWork.Common.Entity;
 using BelriFen.FrameWork.Common;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessEntity;

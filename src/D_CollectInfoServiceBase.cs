@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using BelriFen.FrameWork.Common.CommonDeclare;
-using BelriFen.FrameWork.Common.CommonTools;
-using BelriFen.FrameWork.Common.Entity;
+using static BelriFen.FrameWork.Common.CommonDeclare;
 using BelriFen.FrameWork.Common;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessEntity;

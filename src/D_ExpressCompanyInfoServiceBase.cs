@@ -4,8 +4,6 @@ using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.Obrenix.BusinessInterface;
 using BelriFen.FrameWork.Common;
 using System.Collections.Generic;
-using BusinessFramework.AbstractClasses;
-using BusinessFramework.Interfaces;
 
 namespace BelriFen.Obrenix.BusinessImplement
 {

@@ -4,7 +4,6 @@ using BelriFen.FrameWork.Common;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.Obrenix.BusinessInterface;
-using BelriFen.Obrenix.BusinessDataService;
 using System.Collections.Generic;
 using OracleClient = System.Data.OracleClient;
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using BelriFen.FrameWork.DAService;
-using BelriFen.FrameWork.Util;
-using BelriFen.FrameWork.EntLib;
 using BelriFen.Obrenix.BusinessEntity;
 using System.Data.OracleClient;
 

@@ -1,5 +1,3 @@
-using BelriFen.FrameWork.Common.CommonDeclare;
-using BelriFen.FrameWork.Common.Log;
 using BelriFen.FrameWork.DAService;
 
 namespace BelriFen.Obrenix.BusinessImplement

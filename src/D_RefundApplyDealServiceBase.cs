@@ -1,8 +1,7 @@
 using System;
 using System.Data.Common;
 using BelriFen.FrameWork.Common;
-using BelriFen.FrameWork.Common.CommonDeclare;
-using BelriFen.FrameWork.Common.Log;
+using static BelriFen.FrameWork.Common.CommonDeclare;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.Obrenix.BusinessInterface;

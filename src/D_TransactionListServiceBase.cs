@@ -4,7 +4,7 @@ namespace BelriFen.Obrenix.BusinessImplement
 	using System;
 	using System.Collections.Generic;
 	using BelriFen.FrameWork.DAService;
-    using BelriFen.FrameWork.Common.CommonDeclare;
+    using static BelriFen.FrameWork.Common.CommonDeclare;
 	using BelriFen.Obrenix.BusinessEntity;
 	using BelriFen.Obrenix.BusinessInterface;
     using System.Data.OracleClient;
@@ -213,7 +213,7 @@ namespace BelriFen.Obrenix.BusinessImplement
     using System;
     using System.Collections.Generic;
     using BelriFen.FrameWork.DAService;
-    using BelriFen.FrameWork.Common.CommonDeclare;
+    using static BelriFen.FrameWork.Common.CommonDeclare;
     using BelriFen.Obrenix.BusinessEntity;
     using BelriFen.Obrenix.BusinessInterface;
 

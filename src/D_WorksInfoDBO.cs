@@ -1,4 +1,3 @@
-using BelriFen.FrameWork.SystemEntity;
 using BelriFen.FrameWork.DAService;
 using System.Data.OracleClient;
 using BelriFen.Obrenix.BusinessInterface;

@@ -1,6 +1,5 @@
 using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.FrameWork.DAService;
-using BelriFen.FrameWork.Common.CommonDeclare;
 using BelriFen.FrameWork.Common;
 using BelriFen.Obrenix.BusinessInterface;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.FrameWork.DAService;
-using BelriFen.FrameWork.Common.CommonDeclare;
 using BelriFen.FrameWork.Common;
 using BelriFen.Obrenix.BusinessInterface;
 

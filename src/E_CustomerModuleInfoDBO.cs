@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Data.OracleClient;
 using BelriFen.FrameWork.Common;
 using BelriFen.FrameWork.DAService;
-using BelriFen.FrameWork.BusinessFramework;
 using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.Obrenix.BusinessInterface;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BelriFen.FrameWork.Common;
-using BelriFen.FrameWork.BusinessFramework;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.Obrenix.BusinessInterface;

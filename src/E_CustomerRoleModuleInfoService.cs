@@ -1,6 +1,5 @@
 using BelriFen.FrameWork.Common;
 using BelriFen.FrameWork.DAService;
-using BelriFen.FrameWork.DAService.Extensions;
 using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.Obrenix.BusinessInterface;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using BelriFen.FrameWork.Common;
 using BelriFen.FrameWork.DAService;
-using BelriFen.FrameWork.DAService.Extensions;
 using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.Obrenix.BusinessInterface;
 namespace BelriFen.Obrenix.BusinessImplement

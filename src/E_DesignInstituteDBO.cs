@@ -1,8 +1,6 @@
 using System.Data.OracleClient;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessEntity;
-using BelriFen.FrameWork.BusinessFramework;
-using BelriFen.FrameWork.BusinessImplement;
 using BelriFen.Obrenix.BusinessInterface;
 
 namespace BelriFen.Obrenix.BusinessImplement

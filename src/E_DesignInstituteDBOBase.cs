@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.OracleClient;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessEntity;
-using BelriFen.FrameWork.BusinessFramework;
 namespace BelriFen.Obrenix.BusinessImplement
 {
 	///<summary>

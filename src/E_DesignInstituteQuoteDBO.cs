@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Data;
 using BelriFen.FrameWork.DAService;
 using BelriFen.FrameWork.Common;
-using BelriFen.FrameWork.Common.CommonDeclare;
 using BelriFen.Obrenix.BusinessEntity;
 
 namespace BelriFen.Obrenix.BusinessImplement

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using BelriFen.FrameWork.Common.CommonDeclare;
+using static BelriFen.FrameWork.Common.CommonDeclare;
 using BelriFen.FrameWork.Common;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessEntity;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessEntity;
-using BelriFen.Obrenix.DAService;
 
 namespace BelriFen.Obrenix.BusinessImplement
 {	

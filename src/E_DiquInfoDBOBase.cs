@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessEntity;
-using BelriFen.Obrenix.DAService;
 
 namespace BelriFen.Obrenix.BusinessImplement
 {	

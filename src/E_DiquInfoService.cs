@@ -1,7 +1,6 @@
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.Obrenix.BusinessInterface;
-using BelriFen.Obrenix.DAService;
 
 namespace BelriFen.Obrenix.BusinessImplement
 {	

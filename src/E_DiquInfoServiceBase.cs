@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
 using BelriFen.FrameWork.DAService;
-using BelriFen.FrameWork.Library;
-using BelriFen.FrameWork.Web;
 using BelriFen.FrameWork.Common;
 
 using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.Obrenix.BusinessInterface;
-using BelriFen.Obrenix.DAService;
-using BelriFen.Obrenix.Library;
 
 namespace BelriFen.Obrenix.BusinessImplement
 {	

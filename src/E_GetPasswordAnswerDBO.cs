@@ -4,7 +4,6 @@ using System.Data.OracleClient;
 using System.Security.Cryptography;
 
 using BelriFen.FrameWork.Common;
-using BelriFen.FrameWork.Helper;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessEntity;
 #endregion

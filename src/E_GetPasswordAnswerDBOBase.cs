@@ -8,7 +8,6 @@ using System.Security.Cryptography;
 using System.Reflection;
 
 using BelriFen.FrameWork.Common;
-using BelriFen.FrameWork.Helper;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessEntity;
 #endregion

@@ -1,6 +1,5 @@
 #region Using
 using BelriFen.FrameWork.Common;
-using BelriFen.FrameWork.Helper;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.Obrenix.BusinessInterface;

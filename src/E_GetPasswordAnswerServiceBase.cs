@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using BelriFen.FrameWork.Common;
-using BelriFen.FrameWork.Helper;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.Obrenix.BusinessInterface;

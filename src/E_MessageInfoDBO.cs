@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using BelriFen.FrameWork.Common;
-using BelriFen.FrameWork.Helper;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessEntity;
 

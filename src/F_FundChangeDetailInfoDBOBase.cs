@@ -5,6 +5,7 @@ using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.FrameWork.DAService;
 
 using System.Data;
+using System.Data.OracleClient;
 
 namespace BelriFen.Obrenix.BusinessImplement
 {

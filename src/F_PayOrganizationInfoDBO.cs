@@ -2,8 +2,6 @@ using BelriFen.FrameWork.DAService;
 using BelriFen.FrameWork.Common;
 using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.Obrenix.BusinessInterface;
-using BelriFen.FrameWork.Common.CommonDeclare;
-using BelriFen.FrameWork.Common.Util;
 
 
 namespace BelriFen.Obrenix.BusinessImplement 

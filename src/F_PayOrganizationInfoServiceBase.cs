@@ -4,8 +4,7 @@ using BelriFen.FrameWork.DAService;
 using BelriFen.FrameWork.Common;
 using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.Obrenix.BusinessInterface;
-using BelriFen.FrameWork.Common.CommonDeclare;
-using BelriFen.FrameWork.Common.Util;
+using static BelriFen.FrameWork.Common.CommonDeclare;
  
 
 

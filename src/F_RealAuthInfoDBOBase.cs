@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Data.OracleClient;
 
 using BelriFen.FrameWork.DAService;
-using BelriFen.FrameWork.CommonLib;
 using BelriFen.Obrenix.BusinessEntity;
 
 namespace BelriFen.Obrenix.BusinessImplement

@@ -2,7 +2,6 @@ using BelriFen.FrameWork.Common;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessInterface;
 using BelriFen.Obrenix.BusinessEntity;
-using BelriFen.Obrenix.Common;
 
 namespace BelriFen.Obrenix.BusinessImplement
 {

@@ -5,7 +5,6 @@ using BelriFen.Obrenix.BusinessInterface;
 using BelriFen.Obrenix.BusinessEntity;
 
 using BelriFen.FrameWork.Common;
-using BelriFen.Obrenix.Common;
 
 namespace BelriFen.Obrenix.BusinessImplement
 {

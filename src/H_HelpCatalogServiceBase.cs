@@ -6,7 +6,7 @@ namespace BelriFen.Obrenix.BusinessImplement
 	
 
 	using BelriFen.FrameWork.DAService;
-	using BelriFen.FrameWork.Common.CommonDeclare;
+	using static BelriFen.FrameWork.Common.CommonDeclare;
 	using BelriFen.FrameWork.Common;
 	using BelriFen.Obrenix.BusinessInterface;
 	using BelriFen.Obrenix.BusinessEntity;

@@ -6,7 +6,6 @@ namespace BelriFen.Obrenix.BusinessImplement
 	using System.Collections.Generic;
 
 	using BelriFen.FrameWork.DAService;
-	using BelriFen.FrameWork.NoInitBusinessInterface;
 	using BelriFen.FrameWork.Common;
 
 	/// <summary>

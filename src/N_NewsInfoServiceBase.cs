@@ -3,7 +3,6 @@ namespace BelriFen.Obrenix.BusinessImplement
 	using System;
     using System.Collections.Generic;
 
-    using BelriFen.FrameWork.NoInitBusinessInterface;
     using BelriFen.FrameWork.DAService;
 	using BelriFen.FrameWork.Common;
 

@@ -3,8 +3,6 @@ using BelriFen.Obrenix.BusinessEntity;
 using BelriFen.FrameWork.DAService;
 using BelriFen.Obrenix.BusinessImplement;
 using BelriFen.Obrenix.BusinessInterface;
-using BelriFen.FrameWork.Log;
-using BelriFen.FrameWork.DataStandard;
 
 namespace BelriFen.Obrenix.BusinessImplement
 {

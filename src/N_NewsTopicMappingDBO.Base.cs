@@ -6,7 +6,6 @@ using BelriFen.Obrenix.BusinessEntity;
 using System.Reflection;
 using BelriFen.FrameWork.DAService;
 using BelriFen.FrameWork.Common;
-using BelriFen.FrameWork.Log;
 
 namespace BelriFen.Obrenix.BusinessImplement
 {

@@ -1,0 +1,20 @@
+namespace BelriFen.Obrenix.BusinessEntity
+{
+    using System;
+
+    /// <summary>
+    /// One row of t_a_joinactivity, with the properties that its DBO mappings name.
+    /// </summary>
+    public class A_JoinActivityEntity
+    {
+        public string EntityID { get; set; }
+
+        public long? AdsID { get; set; }
+        public DateTime? CreateTime { get; set; }
+        public long? CreatorID { get; set; }
+        public string JoinCode { get; set; }
+        public string JoinDesc { get; set; }
+        public long? JoinID { get; set; }
+        public string Remark { get; set; }
+    }
+}

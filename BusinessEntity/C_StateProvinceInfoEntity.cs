@@ -1,0 +1,29 @@
+namespace BelriFen.Obrenix.BusinessEntity
+{
+    using System;
+
+    /// <summary>
+    /// One row of t_c_stateprovinceinfo, with the properties that its DBO mappings name.
+    /// </summary>
+    public class C_StateProvinceInfoEntity
+    {
+        public string EntityID { get; set; }
+
+        public string AreaCode { get; set; }
+        public string Code { get; set; }
+        public long? CountryID { get; set; }
+        public DateTime? CreateTime { get; set; }
+        public long? CreatorID { get; set; }
+        public string IDCode { get; set; }
+        public string Keyword { get; set; }
+        public long? ParentID { get; set; }
+        public string PostCode { get; set; }
+        public long? ProvinceID { get; set; }
+        public string ProvinceName { get; set; }
+        public string Remark { get; set; }
+        public string ShortName { get; set; }
+        public int? SortNo { get; set; }
+        public string TreeID { get; set; }
+        public DateTime? UpdateTime { get; set; }
+    }
+}

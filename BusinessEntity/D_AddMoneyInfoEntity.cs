@@ -1,0 +1,24 @@
+namespace BelriFen.Obrenix.BusinessEntity
+{
+    using System;
+
+    /// <summary>
+    /// One row of t_d_addmoneyinfo, with the properties that its DBO mappings name.
+    /// </summary>
+    public class D_AddMoneyInfoEntity
+    {
+        public string EntityID { get; set; }
+
+        public string AddDesc { get; set; }
+        public decimal? Amount { get; set; }
+        public DateTime? CreateTime { get; set; }
+        public long? CreatorID { get; set; }
+        public long? CreatorType { get; set; }
+        public string MoneyCode { get; set; }
+        public long? MoneyID { get; set; }
+        public long? OrderID { get; set; }
+        public long? PayStatus { get; set; }
+        public long? ReasonID { get; set; }
+        public string Remark { get; set; }
+    }
+}

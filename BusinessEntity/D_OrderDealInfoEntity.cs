@@ -1,0 +1,27 @@
+namespace BelriFen.Obrenix.BusinessEntity
+{
+    using System;
+
+    /// <summary>
+    /// One row of t_d_orderdealinfo, with the properties that its DBO mappings name.
+    /// </summary>
+    public class D_OrderDealInfoEntity
+    {
+        public string EntityID { get; set; }
+
+        public long? AfterStatus { get; set; }
+        public long? BeforeStatus { get; set; }
+        public string ChangeDesc { get; set; }
+        public string ChangeType { get; set; }
+        public DateTime? CreateTime { get; set; }
+        public long? CreatorID { get; set; }
+        public long? CreatorType { get; set; }
+        public string DealCode { get; set; }
+        public long? DealID { get; set; }
+        public long? OrderID { get; set; }
+        public long? RemainDays { get; set; }
+        public long? RemainHours { get; set; }
+        public long? RemainMinutes { get; set; }
+        public string Remark { get; set; }
+    }
+}

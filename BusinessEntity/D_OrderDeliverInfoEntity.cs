@@ -1,0 +1,24 @@
+namespace BelriFen.Obrenix.BusinessEntity
+{
+    using System;
+
+    /// <summary>
+    /// One row of t_d_orderdeliverinfo, with the properties that its DBO mappings name.
+    /// </summary>
+    public class D_OrderDeliverInfoEntity
+    {
+        public string EntityID { get; set; }
+
+        public string Consignee { get; set; }
+        public DateTime? CreateTime { get; set; }
+        public long? CreatorID { get; set; }
+        public string DeliverCode { get; set; }
+        public string DeliverDesc { get; set; }
+        public long? DeliverID { get; set; }
+        public long? DeliverType { get; set; }
+        public long? ExpressID { get; set; }
+        public string ExpressNo { get; set; }
+        public long? OrderID { get; set; }
+        public string Remark { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+namespace BelriFen.Obrenix.BusinessEntity
+{
+    using System;
+
+    /// <summary>
+    /// One row of t_d_projectchangeinfo, with the properties that its DBO mappings name.
+    /// </summary>
+    public class D_ProjectChangeInfoEntity
+    {
+        public string EntityID { get; set; }
+
+        public string ChangeCode { get; set; }
+        public string ChangeDesc { get; set; }
+        public long? ChangeID { get; set; }
+        public string ChangeType { get; set; }
+        public DateTime? CreateTime { get; set; }
+        public long? CreatorID { get; set; }
+        public long? ProjectID { get; set; }
+        public DateTime? RemainTime { get; set; }
+        public string Remark { get; set; }
+    }
+}

@@ -1,0 +1,26 @@
+namespace BelriFen.Obrenix.BusinessEntity
+{
+    using System;
+
+    /// <summary>
+    /// One row of t_d_projectevaluation, with the properties that its DBO mappings name.
+    /// </summary>
+    public class D_ProjectEvaluationEntity
+    {
+        public string EntityID { get; set; }
+
+        public DateTime? CreateTime { get; set; }
+        public long? CreatorID { get; set; }
+        public long? CreatorType { get; set; }
+        public long? EvaluationCatalog { get; set; }
+        public string EvaluationCode { get; set; }
+        public string EvaluationDesc { get; set; }
+        public long? EvaluationID { get; set; }
+        public long? EvaluationObject { get; set; }
+        public long? EvaluationObjectType { get; set; }
+        public bool? IsDeleted { get; set; }
+        public bool? IsShow { get; set; }
+        public long? ProjectID { get; set; }
+        public int? Star { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+namespace BelriFen.Obrenix.BusinessEntity
+{
+    using System;
+
+    /// <summary>
+    /// One row of t_d_projectimageopinion, with the properties that its DBO mappings name.
+    /// </summary>
+    public class D_ProjectImageOpinionEntity
+    {
+        public string EntityID { get; set; }
+
+        public DateTime? CreateTime { get; set; }
+        public long? CreatorID { get; set; }
+        public long? CreatorType { get; set; }
+        public long? ImageID { get; set; }
+        public string OpinionCode { get; set; }
+        public string OpinionContent { get; set; }
+        public long? OpinionID { get; set; }
+        public string OpinionTitle { get; set; }
+        public long? OrderID { get; set; }
+        public string Remark { get; set; }
+    }
+}

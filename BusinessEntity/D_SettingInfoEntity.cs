@@ -1,0 +1,24 @@
+namespace BelriFen.Obrenix.BusinessEntity
+{
+    using System;
+
+    /// <summary>
+    /// One row of t_d_settinginfo, with the properties that its DBO mappings name.
+    /// </summary>
+    public class D_SettingInfoEntity
+    {
+        public string EntityID { get; set; }
+
+        public DateTime? CreateTime { get; set; }
+        public long? CreatorID { get; set; }
+        public bool? IsEnabled { get; set; }
+        public string Remark { get; set; }
+        public string SettingCode { get; set; }
+        public long? SettingID { get; set; }
+        public string SettingName { get; set; }
+        public long? SettingType { get; set; }
+        public DateTime? UpdateTime { get; set; }
+        public long? UpdatorID { get; set; }
+        public string ValueString { get; set; }
+    }
+}

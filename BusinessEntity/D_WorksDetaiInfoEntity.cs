@@ -1,0 +1,36 @@
+namespace BelriFen.Obrenix.BusinessEntity
+{
+    using System;
+
+    /// <summary>
+    /// One row of t_d_worksdetaiinfo, with the properties that its DBO mappings name.
+    /// </summary>
+    public class D_WorksDetaiInfoEntity
+    {
+        public string EntityID { get; set; }
+
+        public long? AuditStatus { get; set; }
+        public long? CatalogID { get; set; }
+        public DateTime? CreateTime { get; set; }
+        public long? CreatorID { get; set; }
+        public long? DeepenDesigner { get; set; }
+        public string DetailCode { get; set; }
+        public long? DetailID { get; set; }
+        public double? FileSize { get; set; }
+        public string ImageCode { get; set; }
+        public string ImageDesc { get; set; }
+        public string ImageName { get; set; }
+        public string ImageUrl { get; set; }
+        public bool? IsDeleted { get; set; }
+        public bool? IsIncludeProduct { get; set; }
+        public bool? IsShow { get; set; }
+        public string Remark { get; set; }
+        public int? SortNo { get; set; }
+        public string SourceFile { get; set; }
+        public long? SourceFileType { get; set; }
+        public long? SpaceTtype { get; set; }
+        public DateTime? UpdateTime { get; set; }
+        public long? UpdatorID { get; set; }
+        public long? WorksID { get; set; }
+    }
+}

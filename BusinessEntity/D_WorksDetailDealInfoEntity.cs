@@ -1,0 +1,23 @@
+namespace BelriFen.Obrenix.BusinessEntity
+{
+    using System;
+
+    /// <summary>
+    /// One row of t_d_worksdetaildealinfo, with the properties that its DBO mappings name.
+    /// </summary>
+    public class D_WorksDetailDealInfoEntity
+    {
+        public string EntityID { get; set; }
+
+        public long? AfterStatus { get; set; }
+        public long? BeforeStatus { get; set; }
+        public string ChangeDesc { get; set; }
+        public DateTime? CreateTime { get; set; }
+        public long? CreatorID { get; set; }
+        public long? CreatorType { get; set; }
+        public string DealCode { get; set; }
+        public long? DealID { get; set; }
+        public long? DetailID { get; set; }
+        public string Remark { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+namespace BelriFen.Obrenix.BusinessEntity
+{
+    using System;
+
+    /// <summary>
+    /// One row of t_e_messagedealinfo, with the properties that its DBO mappings name.
+    /// </summary>
+    public class E_MessageDealInfoEntity
+    {
+        public string EntityID { get; set; }
+
+        public DateTime? CreateTime { get; set; }
+        public long? CreatorID { get; set; }
+        public long? CustomerID { get; set; }
+        public string DealCode { get; set; }
+        public long? DealID { get; set; }
+        public long? DealType { get; set; }
+        public long? MessageID { get; set; }
+        public string Remark { get; set; }
+    }
+}

@@ -1,0 +1,28 @@
+namespace BelriFen.Obrenix.BusinessEntity
+{
+    using System;
+
+    /// <summary>
+    /// One row of t_f_accountinfo, with the properties that its DBO mappings name.
+    /// </summary>
+    public class F_AccountInfoEntity
+    {
+        public string EntityID { get; set; }
+
+        public string AccountCode { get; set; }
+        public long? AccountID { get; set; }
+        public bool? CanDrawal { get; set; }
+        public DateTime? CreateTime { get; set; }
+        public long? CustomerID { get; set; }
+        public decimal? FrozenAmont { get; set; }
+        public decimal? FundAmount { get; set; }
+        public string Keyword { get; set; }
+        public decimal? LatestChangeAmount { get; set; }
+        public long? LatestChangeMode { get; set; }
+        public DateTime? LatestChangeTime { get; set; }
+        public long? LatestChangeType { get; set; }
+        public long? LatestOperatorID { get; set; }
+        public string RealName { get; set; }
+        public string Remark { get; set; }
+    }
+}

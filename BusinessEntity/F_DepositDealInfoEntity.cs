@@ -1,0 +1,26 @@
+namespace BelriFen.Obrenix.BusinessEntity
+{
+    using System;
+
+    /// <summary>
+    /// One row of t_f_depositdealinfo, with the properties that its DBO mappings name.
+    /// </summary>
+    public class F_DepositDealInfoEntity
+    {
+        public string EntityID { get; set; }
+
+        public long? AfterStatus { get; set; }
+        public long? BeforeStatus { get; set; }
+        public DateTime? CreateTime { get; set; }
+        public long? CreatorID { get; set; }
+        public string CreatorName { get; set; }
+        public long? CreatorType { get; set; }
+        public string DealCode { get; set; }
+        public string DealDesc { get; set; }
+        public long? DealID { get; set; }
+        public long? DepositID { get; set; }
+        public string Keyword { get; set; }
+        public string Remark { get; set; }
+        public string TypeName { get; set; }
+    }
+}

@@ -1,0 +1,29 @@
+namespace BelriFen.Obrenix.BusinessEntity
+{
+    using System;
+
+    /// <summary>
+    /// One row of t_f_payoutlist, with the properties that its DBO mappings name.
+    /// </summary>
+    public class F_PayOutListEntity
+    {
+        public string EntityID { get; set; }
+
+        public string Account { get; set; }
+        public decimal? Amount { get; set; }
+        public DateTime? CreateTime { get; set; }
+        public long? CreatorID { get; set; }
+        public long? CustomerID { get; set; }
+        public string CustomerName { get; set; }
+        public string PayCode { get; set; }
+        public string PayDesc { get; set; }
+        public long? PayID { get; set; }
+        public long? PayOutStatus { get; set; }
+        public long? PaymentMethodID { get; set; }
+        public string PaymentName { get; set; }
+        public string Remark { get; set; }
+        public long? TradeCatalog { get; set; }
+        public long? TradeID { get; set; }
+        public long? TradeType { get; set; }
+    }
+}

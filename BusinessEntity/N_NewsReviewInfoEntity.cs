@@ -1,0 +1,28 @@
+namespace BelriFen.Obrenix.BusinessEntity
+{
+    using System;
+
+    /// <summary>
+    /// One row of t_n_newsreviewinfo, with the properties that its DBO mappings name.
+    /// </summary>
+    public class N_NewsReviewInfoEntity
+    {
+        public string EntityID { get; set; }
+
+        public long? ApproveID { get; set; }
+        public DateTime? AuditTime { get; set; }
+        public long? AuditorID { get; set; }
+        public string Code { get; set; }
+        public DateTime? CreateTime { get; set; }
+        public long? CustomerID { get; set; }
+        public string CustomerName { get; set; }
+        public string Email { get; set; }
+        public string Keyword { get; set; }
+        public long? NewsID { get; set; }
+        public string Remark { get; set; }
+        public string ReviewBody { get; set; }
+        public long? ReviewID { get; set; }
+        public long? ReviewStatus { get; set; }
+        public string Title { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+namespace BelriFen.Obrenix.BusinessEntity
+{
+    using System;
+
+    /// <summary>
+    /// One row of t_s_loginfo, with the properties that its DBO mappings name.
+    /// </summary>
+    public class S_LogInfoEntity
+    {
+        public string EntityID { get; set; }
+
+        public DateTime? CreateTime { get; set; }
+        public long? CreatorID { get; set; }
+        public string LogCode { get; set; }
+        public long? LogID { get; set; }
+        public long? MenuID { get; set; }
+        public string OperateDesc { get; set; }
+        public long? OperateType { get; set; }
+        public string Remark { get; set; }
+    }
+}

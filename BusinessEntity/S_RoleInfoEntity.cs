@@ -1,0 +1,23 @@
+namespace BelriFen.Obrenix.BusinessEntity
+{
+    using System;
+
+    /// <summary>
+    /// One row of t_s_roleinfo, with the properties that its DBO mappings name.
+    /// </summary>
+    public class S_RoleInfoEntity
+    {
+        public string EntityID { get; set; }
+
+        public DateTime? CreateTime { get; set; }
+        public long? CreatorID { get; set; }
+        public bool? IsDeleted { get; set; }
+        public bool? IsEnable { get; set; }
+        public string Remark { get; set; }
+        public string RoleCode { get; set; }
+        public long? RoleID { get; set; }
+        public string RoleName { get; set; }
+        public DateTime? UpdateTime { get; set; }
+        public long? UpdatorID { get; set; }
+    }
+}

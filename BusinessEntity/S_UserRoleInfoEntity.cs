@@ -1,0 +1,20 @@
+namespace BelriFen.Obrenix.BusinessEntity
+{
+    using System;
+
+    /// <summary>
+    /// One row of t_s_userroleinfo, with the properties that its DBO mappings name.
+    /// </summary>
+    public class S_UserRoleInfoEntity
+    {
+        public string EntityID { get; set; }
+
+        public DateTime? CreateTime { get; set; }
+        public long? CreatorID { get; set; }
+        public string Remark { get; set; }
+        public long? RoleID { get; set; }
+        public string SetCode { get; set; }
+        public long? SetID { get; set; }
+        public long? UserID { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BelriFen.Obrenix.BusinessInterface
+{
+    using System;
+    using System.Collections.Generic;
+    using BelriFen.Obrenix.BusinessEntity;
+
+    public interface ID_DelayApplyService : ID_DelayApplyServiceBase
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace BelriFen.Obrenix.BusinessInterface
+{
+    using System;
+    using System.Collections.Generic;
+    using BelriFen.Obrenix.BusinessEntity;
+
+    public interface IS_RoleInfoService : IS_RoleInfoServiceBase
+    {
+    }
+}
