@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class A_AdsInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, AdsID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(AdsID); }
+            set { AdsID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string AdsCode { get; set; }
         public long? AdsID { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class A_AdsPositionEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, PositionID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(PositionID); }
+            set { PositionID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public DateTime? CreateTime { get; set; }
         public long? CreatorID { get; set; }

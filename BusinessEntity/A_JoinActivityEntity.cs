@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class A_JoinActivityEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, JoinID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(JoinID); }
+            set { JoinID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? AdsID { get; set; }
         public DateTime? CreateTime { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class AppColumnsEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key as one string: Code and TableCode, separated by ",".</summary>
+        public string EntityID
+        {
+            get { return Code + "," + TableCode; }
+            set { string[] parts = value.Split(','); Code = parts[0]; TableCode = parts.Length > 1 ? parts[1] : null; }
+        }
 
         public bool? AllowChangeWidth { get; set; }
         public bool? AllowEdit { get; set; }

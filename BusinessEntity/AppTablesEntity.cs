@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class AppTablesEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, TableCode.</summary>
+        public string EntityID
+        {
+            get { return TableCode; }
+            set { TableCode = value; }
+        }
 
         public string FreePanelHeight { get; set; }
         public int? FreePanelWidth { get; set; }

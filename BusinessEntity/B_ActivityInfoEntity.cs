@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class B_ActivityInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, ActivityID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(ActivityID); }
+            set { ActivityID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string ActivityCode { get; set; }
         public string ActivityDesc { get; set; }

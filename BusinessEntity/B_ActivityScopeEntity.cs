@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class B_ActivityScopeEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, ScopeID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(ScopeID); }
+            set { ScopeID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? ActivityID { get; set; }
         public DateTime? CreateTime { get; set; }

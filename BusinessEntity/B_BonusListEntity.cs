@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class B_BonusListEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, BonusID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(BonusID); }
+            set { BonusID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string BonusCode { get; set; }
         public string BonusDesc { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class B_BonusSettingEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, SettingID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(SettingID); }
+            set { SettingID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? Bonus { get; set; }
         public string BonusDesc { get; set; }

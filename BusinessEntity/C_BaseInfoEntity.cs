@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class C_BaseInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, InfoID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(InfoID); }
+            set { InfoID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public bool? BoolVal { get; set; }
         public long? CatalogID { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class C_CountryInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, CountryID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(CountryID); }
+            set { CountryID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public bool? AllowsBilling { get; set; }
         public bool? AllowsRegistration { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class C_DictionaryInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, DictionaryID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(DictionaryID); }
+            set { DictionaryID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? CatalogID { get; set; }
         public DateTime? CreateTime { get; set; }

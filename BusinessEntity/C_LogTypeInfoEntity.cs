@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class C_LogTypeInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, LogTypeID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(LogTypeID); }
+            set { LogTypeID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string Code { get; set; }
         public DateTime? CreateTime { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class C_PaymentMethodInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, PaymentMethodID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(PaymentMethodID); }
+            set { PaymentMethodID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string ClassName { get; set; }
         public string ConfigureArgs { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class C_StateProvinceInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, ProvinceID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(ProvinceID); }
+            set { ProvinceID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string AreaCode { get; set; }
         public string Code { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_AddMoneyInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, MoneyID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(MoneyID); }
+            set { MoneyID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string AddDesc { get; set; }
         public decimal? Amount { get; set; }

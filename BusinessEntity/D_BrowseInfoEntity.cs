@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_BrowseInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, BrowseID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(BrowseID); }
+            set { BrowseID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string AreaName { get; set; }
         public string BrowseCode { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_CatalogInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, CatalogID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(CatalogID); }
+            set { CatalogID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string CatalogCode { get; set; }
         public string CatalogDesc { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_CollectInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, CollectID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(CollectID); }
+            set { CollectID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string AreaName { get; set; }
         public string CardNo { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_ContractInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, ContractID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(ContractID); }
+            set { ContractID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? CatalogID { get; set; }
         public string Content { get; set; }

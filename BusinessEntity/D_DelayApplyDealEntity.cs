@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_DelayApplyDealEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, DealID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(DealID); }
+            set { DealID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? AfterStatus { get; set; }
         public long? ApplyID { get; set; }

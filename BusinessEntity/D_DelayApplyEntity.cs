@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_DelayApplyEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, ApplyID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(ApplyID); }
+            set { ApplyID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string ApplyCode { get; set; }
         public long? ApplyID { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_ExpressCompanyInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, ExpressID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(ExpressID); }
+            set { ExpressID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string Brief { get; set; }
         public string CompanyName { get; set; }

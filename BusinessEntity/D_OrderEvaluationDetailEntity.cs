@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_OrderEvaluationDetailEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, DetailID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(DetailID); }
+            set { DetailID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public DateTime? CreateTime { get; set; }
         public long? CreatorID { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_OrderInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, OrderID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(OrderID); }
+            set { OrderID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public decimal? BaseAmount { get; set; }
         public decimal? BusinessAmount { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_ProjectCommentEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, CommentID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(CommentID); }
+            set { CommentID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? BadNum { get; set; }
         public string CommentCode { get; set; }

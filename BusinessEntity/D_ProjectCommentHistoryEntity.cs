@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_ProjectCommentHistoryEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, HistoryID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(HistoryID); }
+            set { HistoryID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? CommentID { get; set; }
         public DateTime? CreateTime { get; set; }

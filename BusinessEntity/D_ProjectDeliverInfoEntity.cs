@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_ProjectDeliverInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, DeliverID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(DeliverID); }
+            set { DeliverID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public DateTime? CreateTime { get; set; }
         public long? CreatorID { get; set; }

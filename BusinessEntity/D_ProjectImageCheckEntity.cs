@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_ProjectImageCheckEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, CheckID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(CheckID); }
+            set { CheckID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string CheckCode { get; set; }
         public string CheckDesc { get; set; }

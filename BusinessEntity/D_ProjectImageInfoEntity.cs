@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_ProjectImageInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, ImageID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(ImageID); }
+            set { ImageID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? CatalogID { get; set; }
         public DateTime? CreateTime { get; set; }

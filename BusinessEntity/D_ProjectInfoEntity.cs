@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_ProjectInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, ProjectID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(ProjectID); }
+            set { ProjectID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string Address { get; set; }
         public long? BuildID { get; set; }

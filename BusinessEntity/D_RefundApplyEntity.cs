@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_RefundApplyEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, RefundID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(RefundID); }
+            set { RefundID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public DateTime? CreateTime { get; set; }
         public long? CreatorID { get; set; }

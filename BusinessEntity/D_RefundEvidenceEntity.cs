@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_RefundEvidenceEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, EvidenceID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(EvidenceID); }
+            set { EvidenceID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public DateTime? CreateTime { get; set; }
         public long? CreatorID { get; set; }

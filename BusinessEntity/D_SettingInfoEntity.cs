@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_SettingInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, SettingID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(SettingID); }
+            set { SettingID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public DateTime? CreateTime { get; set; }
         public long? CreatorID { get; set; }

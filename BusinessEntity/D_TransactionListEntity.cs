@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_TransactionListEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, TransID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(TransID); }
+            set { TransID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public decimal? BusinessAmount { get; set; }
         public long? BusinessStatus { get; set; }

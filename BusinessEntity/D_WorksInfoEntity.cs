@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_WorksInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, WorksID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(WorksID); }
+            set { WorksID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string Address { get; set; }
         public bool? AllowComments { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class D_WorksPriceRuleEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, RuleID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(RuleID); }
+            set { RuleID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? BaseBonus { get; set; }
         public long? BaseNum { get; set; }

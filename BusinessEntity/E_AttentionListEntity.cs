@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class E_AttentionListEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, AttentionID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(AttentionID); }
+            set { AttentionID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string AttentionCode { get; set; }
         public long? AttentionID { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class E_BadgeInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, BadgeID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(BadgeID); }
+            set { BadgeID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? BadgeCatalog { get; set; }
         public string BadgeDesc { get; set; }

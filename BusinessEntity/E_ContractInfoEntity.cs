@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class E_ContractInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, ContractID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(ContractID); }
+            set { ContractID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string Content { get; set; }
         public string ContractCode { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class E_CustomerInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, CustomerID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(CustomerID); }
+            set { CustomerID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? AttentionCount { get; set; }
         public DateTime? Birthday { get; set; }

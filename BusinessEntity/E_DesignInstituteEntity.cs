@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class E_DesignInstituteEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, InsID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(InsID); }
+            set { InsID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string BusinessScope { get; set; }
         public DateTime? CreateTime { get; set; }

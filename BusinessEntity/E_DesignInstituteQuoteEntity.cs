@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class E_DesignInstituteQuoteEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, QuoteID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(QuoteID); }
+            set { QuoteID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public DateTime? CreateTime { get; set; }
         public long? CreatorID { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class E_DiquInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, DiquID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(DiquID); }
+            set { DiquID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string Code { get; set; }
         public DateTime? CreateTime { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class E_GetPasswordAnswerEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, AnswerID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(AnswerID); }
+            set { AnswerID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string Answer { get; set; }
         public long? AnswerID { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class E_GetinfoHistoryEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, LogID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(LogID); }
+            set { LogID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string Code { get; set; }
         public long? CodeType { get; set; }

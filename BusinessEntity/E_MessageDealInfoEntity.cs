@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class E_MessageDealInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, DealID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(DealID); }
+            set { DealID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public DateTime? CreateTime { get; set; }
         public long? CreatorID { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class E_MessageTemplateEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, TemplateID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(TemplateID); }
+            set { TemplateID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? CatalogID { get; set; }
         public string Content { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class E_QuestionForForgetEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, QuestionID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(QuestionID); }
+            set { QuestionID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string Code { get; set; }
         public DateTime? CreateTime { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class E_WorkListEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, WorkID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(WorkID); }
+            set { WorkID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public DateTime? CreateTime { get; set; }
         public long? CreatorID { get; set; }

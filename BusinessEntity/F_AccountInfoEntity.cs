@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class F_AccountInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, AccountID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(AccountID); }
+            set { AccountID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string AccountCode { get; set; }
         public long? AccountID { get; set; }

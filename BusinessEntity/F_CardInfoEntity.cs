@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class F_CardInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, CardID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(CardID); }
+            set { CardID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string AccountName { get; set; }
         public string CardCode { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class F_DepositInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, DepositID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(DepositID); }
+            set { DepositID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? AccountID { get; set; }
         public long? AccountType { get; set; }

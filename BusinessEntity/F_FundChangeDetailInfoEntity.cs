@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class F_FundChangeDetailInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, DetailID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(DetailID); }
+            set { DetailID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public decimal? ChangeAmount { get; set; }
         public string ChangeDetail { get; set; }

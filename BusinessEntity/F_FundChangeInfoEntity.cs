@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class F_FundChangeInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, ChangeID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(ChangeID); }
+            set { ChangeID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? AccountID { get; set; }
         public decimal? AfterAmount { get; set; }

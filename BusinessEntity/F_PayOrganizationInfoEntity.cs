@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class F_PayOrganizationInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, OrgID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(OrgID); }
+            set { OrgID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public bool? CanDraw { get; set; }
         public bool? CanOnline { get; set; }

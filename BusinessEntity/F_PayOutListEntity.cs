@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class F_PayOutListEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, PayID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(PayID); }
+            set { PayID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string Account { get; set; }
         public decimal? Amount { get; set; }

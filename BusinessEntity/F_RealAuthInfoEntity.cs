@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class F_RealAuthInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, AuthID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(AuthID); }
+            set { AuthID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string AccountName { get; set; }
         public string Address { get; set; }

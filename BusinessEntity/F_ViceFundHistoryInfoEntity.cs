@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class F_ViceFundHistoryInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, HisID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(HisID); }
+            set { HisID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? AccountID { get; set; }
         public long? AccountType { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class F_ViceFundInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, FundID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(FundID); }
+            set { FundID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? AccountID { get; set; }
         public long? AccountType { get; set; }

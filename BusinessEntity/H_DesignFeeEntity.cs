@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class H_DesignFeeEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, FeeID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(FeeID); }
+            set { FeeID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public DateTime? CreateTime { get; set; }
         public long? CreatorID { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class H_HelpInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, HelpID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(HelpID); }
+            set { HelpID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? CatalogID { get; set; }
         public DateTime? CreateTime { get; set; }

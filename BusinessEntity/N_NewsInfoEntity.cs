@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class N_NewsInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, NewsID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(NewsID); }
+            set { NewsID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public bool? AllowComments { get; set; }
         public long? CommentCount { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class N_NewsReviewInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, ReviewID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(ReviewID); }
+            set { ReviewID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? ApproveID { get; set; }
         public DateTime? AuditTime { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class N_NewsTopicInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, TopicID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(TopicID); }
+            set { TopicID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public DateTime? CreateTime { get; set; }
         public long? CreatorID { get; set; }

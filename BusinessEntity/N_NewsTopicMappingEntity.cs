@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class N_NewsTopicMappingEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, MappingID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(MappingID); }
+            set { MappingID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public string Code { get; set; }
         public DateTime? CreateTime { get; set; }

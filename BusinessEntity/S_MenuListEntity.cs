@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class S_MenuListEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, MenuID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(MenuID); }
+            set { MenuID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public DateTime? CreateTime { get; set; }
         public long? CreatorID { get; set; }

@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class S_RoleInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, RoleID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(RoleID); }
+            set { RoleID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public DateTime? CreateTime { get; set; }
         public long? CreatorID { get; set; }

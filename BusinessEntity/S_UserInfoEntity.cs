@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class S_UserInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, UserID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(UserID); }
+            set { UserID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public long? BuMenID { get; set; }
         public string BuMenName { get; set; }

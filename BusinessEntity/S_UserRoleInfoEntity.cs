@@ -7,7 +7,12 @@ namespace BelriFen.Obrenix.BusinessEntity
     /// </summary>
     public class S_UserRoleInfoEntity
     {
-        public string EntityID { get; set; }
+        /// <summary>The key, SetID, as text.</summary>
+        public string EntityID
+        {
+            get { return Convert.ToString(SetID); }
+            set { SetID = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value); }
+        }
 
         public DateTime? CreateTime { get; set; }
         public long? CreatorID { get; set; }

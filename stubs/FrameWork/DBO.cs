@@ -16,8 +16,7 @@ namespace BelriFen.FrameWork.DAService
     /// (1: insert/update values, 2: key), from the args dictionary and from the ref dictionary;
     /// a parameter that none of them gives is sent as NULL. Result rows are mapped onto entities
     /// through slot 0; output parameters go back into the ref dictionary or onto the entity, so a
-    /// key that the database generates reaches the entity. A key parameter that the entity leaves
-    /// unset takes its value from EntityID (several key values in EntityID are separated by ',').
+    /// key that the database generates reaches the entity.
     /// </summary>
     public class DBO
     {
@@ -113,11 +112,7 @@ namespace BelriFen.FrameWork.DAService
 
         private IEnumerable<KeyValuePair<string, object>> Key(object entity)
         {
-            DBMapping[] keys = Slot(2).ToArray();
-            string entityID = Get(entity, "EntityID") as string;
-            string[] ids = entityID == null ? new string[0] : entityID.Split(',');
-            return keys.Select((m, i) => new KeyValuePair<string, object>(
-                m.Column, Get(entity, m.Property) ?? (i < ids.Length ? ids[i] : null)));
+            return Values(entity, Slot(2));
         }
 
         private IEnumerable<KeyValuePair<string, object>> Fields(object entity)
