@@ -34,4 +34,22 @@ BEGIN
   SELECT t.* FROM t_s_loginfo t ORDER BY t.`LogID`;
 END //
 
+CREATE PROCEDURE InsertS_LogInfoEntityForCode(IN `CreateTime` DATETIME, IN `CreatorID` BIGINT, INOUT `LogCode` VARCHAR(128), IN `MenuID` BIGINT, IN `OperateDesc` TEXT, IN `OperateType` BIGINT, IN `Remark` TEXT, OUT `LogID` BIGINT)
+BEGIN
+  INSERT INTO t_s_loginfo (`CreateTime`, `CreatorID`, `LogCode`, `MenuID`, `OperateDesc`, `OperateType`, `Remark`)
+    VALUES (IFNULL(`CreateTime`, NOW()), `CreatorID`, `LogCode`, `MenuID`, `OperateDesc`, `OperateType`, `Remark`);
+  SET `LogID` = LAST_INSERT_ID();
+  SET `LogCode` = IFNULL(`LogCode`, CONCAT('LOG', `LogID`));
+  UPDATE t_s_loginfo t SET t.`LogCode` = `LogCode` WHERE t.`LogID` = `LogID`;
+END //
+
+CREATE PROCEDURE GetS_LogInfoCollectionForPaging(IN `PageIndex` INT, IN `PageSize` INT, OUT `RecordCount` INT, OUT `PageCount` INT)
+BEGIN
+  DECLARE size INT DEFAULT IFNULL(`PageSize`, 10);
+  DECLARE skip INT DEFAULT (GREATEST(IFNULL(`PageIndex`, 1), 1) - 1) * size;
+  SELECT COUNT(*) INTO `RecordCount` FROM t_s_loginfo t WHERE TRUE;
+  SET `PageCount` = CEIL(`RecordCount` / size);
+  SELECT t.* FROM t_s_loginfo t WHERE TRUE ORDER BY t.`LogID` LIMIT size OFFSET skip;
+END //
+
 DELIMITER ;

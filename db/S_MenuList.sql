@@ -50,4 +50,18 @@ BEGIN
   SELECT t.* FROM t_s_menulist t ORDER BY t.`MenuID`;
 END //
 
+CREATE PROCEDURE GetS_MenuListByParentID(IN `ParentID` BIGINT)
+BEGIN
+  SELECT t.* FROM t_s_menulist t WHERE t.`ParentID` = `ParentID` ORDER BY t.`TreeCode`, t.`MenuID`;
+END //
+
+CREATE PROCEDURE GetS_MenuListCollectionForRecursion(IN `ID` BIGINT)
+BEGIN
+  WITH RECURSIVE tree AS (
+    SELECT m.`MenuID` FROM t_s_menulist m WHERE m.`MenuID` = `ID`
+    UNION ALL
+    SELECT c.`MenuID` FROM t_s_menulist c JOIN tree ON c.`ParentID` = tree.`MenuID`)
+  SELECT t.* FROM t_s_menulist t JOIN tree ON t.`MenuID` = tree.`MenuID` ORDER BY t.`TreeCode`, t.`MenuID`;
+END //
+
 DELIMITER ;

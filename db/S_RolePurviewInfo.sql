@@ -38,4 +38,30 @@ BEGIN
   SELECT t.* FROM t_s_rolepurviewinfo t ORDER BY t.`SetID`;
 END //
 
+CREATE PROCEDURE GetS_RolePurviewInfoForPaging(IN `PageIndex` INT, IN `PageSize` INT, OUT `RecordCount` INT, OUT `PageCount` INT)
+BEGIN
+  DECLARE size INT DEFAULT IFNULL(`PageSize`, 10);
+  DECLARE skip INT DEFAULT (GREATEST(IFNULL(`PageIndex`, 1), 1) - 1) * size;
+  SELECT COUNT(*) INTO `RecordCount` FROM t_s_rolepurviewinfo t WHERE TRUE;
+  SET `PageCount` = CEIL(`RecordCount` / size);
+  SELECT t.* FROM t_s_rolepurviewinfo t WHERE TRUE ORDER BY t.`SetID` LIMIT size OFFSET skip;
+END //
+
+CREATE PROCEDURE GetS_RolePurviewInfoConllectionForRoleID(IN `ID` BIGINT)
+BEGIN
+  SELECT t.* FROM t_s_rolepurviewinfo t WHERE t.`RoleID` = `ID` ORDER BY t.`MenuID`;
+END //
+
+CREATE PROCEDURE UpdateS_RolePurviewInfoEntityForMenID(IN `SetID` BIGINT, IN `MenuID` BIGINT, IN `RoleID` BIGINT, IN `IsSysManager` TINYINT(1), IN `RoleDesc` TEXT, IN `SetCode` VARCHAR(128), IN `Remark` TEXT, IN `UpdateTime` DATETIME, IN `UpdatorID` BIGINT)
+BEGIN
+  UPDATE t_s_rolepurviewinfo t SET t.`MenuID` = `MenuID`, t.`RoleID` = `RoleID`, t.`IsSysManager` = `IsSysManager`, t.`RoleDesc` = `RoleDesc`,
+    t.`SetCode` = `SetCode`, t.`Remark` = `Remark`, t.`UpdateTime` = IFNULL(`UpdateTime`, NOW()), t.`UpdatorID` = `UpdatorID`
+    WHERE t.`SetID` = `SetID`;
+END //
+
+CREATE PROCEDURE DeleteS_RolePurviewInfoEntityByRoleID(IN `RoleID` BIGINT)
+BEGIN
+  DELETE t FROM t_s_rolepurviewinfo t WHERE t.`RoleID` = `RoleID`;
+END //
+
 DELIMITER ;

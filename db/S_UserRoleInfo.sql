@@ -33,4 +33,15 @@ BEGIN
   SELECT t.* FROM t_s_userroleinfo t ORDER BY t.`SetID`;
 END //
 
+-- Gives a user a role; a row without a SetCode gets one made from the new SetID.
+CREATE PROCEDURE InsertS_UserRoleInfoEntityForCode(IN `CreateTime` DATETIME, IN `CreatorID` BIGINT, IN `Remark` TEXT, IN `RoleID` BIGINT,
+  INOUT `SetCode` VARCHAR(128), IN `UserID` BIGINT, OUT `SetID` BIGINT)
+BEGIN
+  INSERT INTO t_s_userroleinfo (`CreateTime`, `CreatorID`, `Remark`, `RoleID`, `SetCode`, `UserID`)
+    VALUES (IFNULL(`CreateTime`, NOW()), `CreatorID`, `Remark`, `RoleID`, `SetCode`, `UserID`);
+  SET `SetID` = LAST_INSERT_ID();
+  SET `SetCode` = IFNULL(`SetCode`, CONCAT('UR', `SetID`));
+  UPDATE t_s_userroleinfo t SET t.`SetCode` = `SetCode` WHERE t.`SetID` = `SetID`;
+END //
+
 DELIMITER ;
