@@ -48,4 +48,13 @@ BEGIN
   SELECT t.* FROM t_e_badgeinfo t ORDER BY t.`BadgeID`;
 END //
 
+CREATE PROCEDURE GetE_CustomerBadgeInfoByCustomerID(IN `CustomerID` BIGINT)
+BEGIN
+  -- The badges that one customer holds (E_BadgeInfoDBO, args key "badgeList"): rows of t_e_badgeinfo
+  -- that a t_e_customerbadgeinfo mapping of the customer names.
+  SELECT t.* FROM t_e_badgeinfo t
+    WHERE EXISTS (SELECT 1 FROM t_e_customerbadgeinfo c WHERE c.`BadgeID` = t.`BadgeID` AND c.`CustomerID` = `CustomerID`)
+    ORDER BY t.`BadgeID`;
+END //
+
 DELIMITER ;
