@@ -44,7 +44,7 @@ namespace BelriFen.Obrenix.BusinessImplement
             List<E_MessageInfoEntity> res = new List<E_MessageInfoEntity>();
 
 
-			// Without "PageIndex" nothing is queried and an empty list is returned.
+			// Without "PageIndex" the plain list procedure is called.
 			if (args.ContainsKey("PageIndex"))
 			{
 				Dictionary<string, object> outParams = new Dictionary<string, object>();
@@ -74,6 +74,8 @@ namespace BelriFen.Obrenix.BusinessImplement
 				// page, e.g. a page of 10 rows comes back with 11 items.
 				res.Add(tpm);
 			}
+			else
+				res = base.GetE_MessageInfoCollection(args);
             return res;
 		}
 
