@@ -51,4 +51,43 @@ BEGIN
   SELECT t.* FROM t_f_fundchangeinfo t ORDER BY t.`ChangeID`;
 END //
 
+-- Filtered page with income/expense totals (F_FundChangeInfoDBO, args has "ChangeCode"): ChangeCode
+-- matches a part of the code (NULL or '' = any), the other filters are optional; ShouRu is the sum of
+-- the positive ChangeAmount of all matching rows, ZhiChu the sum of the negative ones (as a positive
+-- amount). Newest first.
+CREATE PROCEDURE GetF_FundChangeInfoCollectionBySomeWhere(IN `ChangeCode` VARCHAR(128), IN `CustomerID` BIGINT, IN `AccountID` BIGINT, IN `ChangeType` BIGINT, IN `TradeType` BIGINT, IN `PageIndex` INT, IN `PageSize` INT, OUT `RecordCount` INT, OUT `PageCount` INT, OUT `ShouRu` DECIMAL(19,4), OUT `ZhiChu` DECIMAL(19,4))
+BEGIN
+  DECLARE v_size INT DEFAULT IFNULL(`PageSize`, 10);
+  DECLARE v_skip INT DEFAULT (GREATEST(IFNULL(`PageIndex`, 1), 1) - 1) * IFNULL(`PageSize`, 10);
+  SELECT COUNT(*), IFNULL(SUM(CASE WHEN t.`ChangeAmount` > 0 THEN t.`ChangeAmount` ELSE 0 END), 0),
+         IFNULL(SUM(CASE WHEN t.`ChangeAmount` < 0 THEN -t.`ChangeAmount` ELSE 0 END), 0)
+    INTO `RecordCount`, `ShouRu`, `ZhiChu`
+    FROM t_f_fundchangeinfo t
+    WHERE (`ChangeCode` IS NULL OR `ChangeCode` = '' OR t.`ChangeCode` LIKE CONCAT('%', `ChangeCode`, '%'))
+      AND (`CustomerID` IS NULL OR t.`CustomerID` = `CustomerID`) AND (`AccountID` IS NULL OR t.`AccountID` = `AccountID`)
+      AND (`ChangeType` IS NULL OR t.`ChangeType` = `ChangeType`) AND (`TradeType` IS NULL OR t.`TradeType` = `TradeType`);
+  SET `PageCount` = CEIL(`RecordCount` / v_size);
+  SELECT t.* FROM t_f_fundchangeinfo t
+    WHERE (`ChangeCode` IS NULL OR `ChangeCode` = '' OR t.`ChangeCode` LIKE CONCAT('%', `ChangeCode`, '%'))
+      AND (`CustomerID` IS NULL OR t.`CustomerID` = `CustomerID`) AND (`AccountID` IS NULL OR t.`AccountID` = `AccountID`)
+      AND (`ChangeType` IS NULL OR t.`ChangeType` = `ChangeType`) AND (`TradeType` IS NULL OR t.`TradeType` = `TradeType`)
+    ORDER BY t.`ChangeID` DESC LIMIT v_size OFFSET v_skip;
+END //
+
+-- One page of changes (F_FundChangeInfoDBO, args has "PageIndex" and no "ChangeCode"), optional
+-- filters as above. Newest first.
+CREATE PROCEDURE GetF_FundChangeInfoCollectionForPaging(IN `CustomerID` BIGINT, IN `AccountID` BIGINT, IN `ChangeType` BIGINT, IN `TradeType` BIGINT, IN `PageIndex` INT, IN `PageSize` INT, OUT `RecordCount` INT, OUT `PageCount` INT)
+BEGIN
+  DECLARE v_size INT DEFAULT IFNULL(`PageSize`, 10);
+  DECLARE v_skip INT DEFAULT (GREATEST(IFNULL(`PageIndex`, 1), 1) - 1) * IFNULL(`PageSize`, 10);
+  SELECT COUNT(*) INTO `RecordCount` FROM t_f_fundchangeinfo t
+    WHERE (`CustomerID` IS NULL OR t.`CustomerID` = `CustomerID`) AND (`AccountID` IS NULL OR t.`AccountID` = `AccountID`)
+      AND (`ChangeType` IS NULL OR t.`ChangeType` = `ChangeType`) AND (`TradeType` IS NULL OR t.`TradeType` = `TradeType`);
+  SET `PageCount` = CEIL(`RecordCount` / v_size);
+  SELECT t.* FROM t_f_fundchangeinfo t
+    WHERE (`CustomerID` IS NULL OR t.`CustomerID` = `CustomerID`) AND (`AccountID` IS NULL OR t.`AccountID` = `AccountID`)
+      AND (`ChangeType` IS NULL OR t.`ChangeType` = `ChangeType`) AND (`TradeType` IS NULL OR t.`TradeType` = `TradeType`)
+    ORDER BY t.`ChangeID` DESC LIMIT v_size OFFSET v_skip;
+END //
+
 DELIMITER ;

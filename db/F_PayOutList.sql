@@ -44,4 +44,37 @@ BEGIN
     WHERE t.`PayID` = `PayID`;
 END //
 
+-- The list without paging (F_PayOutListDBO, args has no "PageIndex"; it takes no filters).
+CREATE PROCEDURE GetF_PayOutListCollection()
+BEGIN
+  SELECT t.* FROM t_f_payoutlist t ORDER BY t.`PayID`;
+END //
+
+-- One page of pay-outs (F_PayOutListDBO, args has "PageIndex"): optional filters CustomerID,
+-- PayOutStatus, TradeType. Newest first.
+CREATE PROCEDURE GetF_FundChangeInfoPayForPaging(IN `CustomerID` BIGINT, IN `PayOutStatus` BIGINT, IN `TradeType` BIGINT, IN `PageIndex` INT, IN `PageSize` INT, OUT `RecordCount` INT, OUT `PageCount` INT)
+BEGIN
+  DECLARE v_size INT DEFAULT IFNULL(`PageSize`, 10);
+  DECLARE v_skip INT DEFAULT (GREATEST(IFNULL(`PageIndex`, 1), 1) - 1) * IFNULL(`PageSize`, 10);
+  SELECT COUNT(*) INTO `RecordCount` FROM t_f_payoutlist t
+    WHERE (`CustomerID` IS NULL OR t.`CustomerID` = `CustomerID`) AND (`PayOutStatus` IS NULL OR t.`PayOutStatus` = `PayOutStatus`)
+      AND (`TradeType` IS NULL OR t.`TradeType` = `TradeType`);
+  SET `PageCount` = CEIL(`RecordCount` / v_size);
+  SELECT t.* FROM t_f_payoutlist t
+    WHERE (`CustomerID` IS NULL OR t.`CustomerID` = `CustomerID`) AND (`PayOutStatus` IS NULL OR t.`PayOutStatus` = `PayOutStatus`)
+      AND (`TradeType` IS NULL OR t.`TradeType` = `TradeType`)
+    ORDER BY t.`PayID` DESC LIMIT v_size OFFSET v_skip;
+END //
+
+-- The payment update (F_PayOutListDBO.UpdateF_PayOutListEntity, Remark "ForPay", bound by field):
+-- records how the pay-out was paid - PayOutStatus, PaymentMethodID, PaymentName, PayDesc - keeping a
+-- stored value where the entity gives none; nothing else (Remark included) is written.
+CREATE PROCEDURE UpdateF_PayOutListEntityForPay(IN `PayID` BIGINT, IN `PayOutStatus` BIGINT, IN `PaymentMethodID` BIGINT, IN `PaymentName` VARCHAR(256), IN `PayDesc` TEXT)
+BEGIN
+  UPDATE t_f_payoutlist t SET t.`PayOutStatus` = IFNULL(`PayOutStatus`, t.`PayOutStatus`),
+    t.`PaymentMethodID` = IFNULL(`PaymentMethodID`, t.`PaymentMethodID`), t.`PaymentName` = IFNULL(`PaymentName`, t.`PaymentName`),
+    t.`PayDesc` = IFNULL(`PayDesc`, t.`PayDesc`)
+    WHERE t.`PayID` = `PayID`;
+END //
+
 DELIMITER ;

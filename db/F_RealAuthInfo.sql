@@ -62,4 +62,41 @@ BEGIN
   SELECT t.* FROM t_f_realauthinfo t ORDER BY t.`AuthID`;
 END //
 
+-- One page of verifications (F_RealAuthInfoDBO, args has "PageIndex"): optional filters CustomerID,
+-- AuthStatus, OrgID. Newest first.
+CREATE PROCEDURE GetF_RealAuthInfoCollectionForPaging(IN `CustomerID` BIGINT, IN `AuthStatus` BIGINT, IN `OrgID` BIGINT, IN `PageIndex` INT, IN `PageSize` INT, OUT `RecordCount` INT, OUT `PageCount` INT)
+BEGIN
+  DECLARE v_size INT DEFAULT IFNULL(`PageSize`, 10);
+  DECLARE v_skip INT DEFAULT (GREATEST(IFNULL(`PageIndex`, 1), 1) - 1) * IFNULL(`PageSize`, 10);
+  SELECT COUNT(*) INTO `RecordCount` FROM t_f_realauthinfo t
+    WHERE (`CustomerID` IS NULL OR t.`CustomerID` = `CustomerID`) AND (`AuthStatus` IS NULL OR t.`AuthStatus` = `AuthStatus`)
+      AND (`OrgID` IS NULL OR t.`OrgID` = `OrgID`);
+  SET `PageCount` = CEIL(`RecordCount` / v_size);
+  SELECT t.* FROM t_f_realauthinfo t
+    WHERE (`CustomerID` IS NULL OR t.`CustomerID` = `CustomerID`) AND (`AuthStatus` IS NULL OR t.`AuthStatus` = `AuthStatus`)
+      AND (`OrgID` IS NULL OR t.`OrgID` = `OrgID`)
+    ORDER BY t.`AuthID` DESC LIMIT v_size OFFSET v_skip;
+END //
+
+-- The test payment to the card (F_RealAuthInfoDBO.UpdateF_RealAuthInfoEntity, Remark "ForPay", bound
+-- by field): records the paid Amount, the AuthStatus and who did it when; a value the entity leaves
+-- NULL keeps the stored one; Remark is not written.
+CREATE PROCEDURE UpdateF_RealAuthInfoEntityForPay(IN `AuthID` BIGINT, IN `Amount` DECIMAL(19,4), IN `AuthStatus` BIGINT, IN `UpdateTime` DATETIME, IN `UpdatorID` BIGINT, IN `UpdatorType` BIGINT)
+BEGIN
+  UPDATE t_f_realauthinfo t SET t.`Amount` = IFNULL(`Amount`, t.`Amount`), t.`AuthStatus` = IFNULL(`AuthStatus`, t.`AuthStatus`),
+    t.`UpdateTime` = IFNULL(`UpdateTime`, t.`UpdateTime`), t.`UpdatorID` = IFNULL(`UpdatorID`, t.`UpdatorID`),
+    t.`UpdatorType` = IFNULL(`UpdatorType`, t.`UpdatorType`)
+    WHERE t.`AuthID` = `AuthID`;
+END //
+
+-- The confirmation by the paid amount (Remark any other non-empty text, bound by field): records the
+-- AuthStatus, the ConfirmTime and the Retries count; a value the entity leaves NULL keeps the stored
+-- one; Remark is not written.
+CREATE PROCEDURE UpdateF_RealAuthInfoEntityByPay(IN `AuthID` BIGINT, IN `AuthStatus` BIGINT, IN `ConfirmTime` DATETIME, IN `Retries` INT)
+BEGIN
+  UPDATE t_f_realauthinfo t SET t.`AuthStatus` = IFNULL(`AuthStatus`, t.`AuthStatus`),
+    t.`ConfirmTime` = IFNULL(`ConfirmTime`, t.`ConfirmTime`), t.`Retries` = IFNULL(`Retries`, t.`Retries`)
+    WHERE t.`AuthID` = `AuthID`;
+END //
+
 DELIMITER ;

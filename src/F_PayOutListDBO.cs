@@ -34,6 +34,7 @@ namespace BelriFen.Obrenix.BusinessImplement
 				args.Remove("PageCount");
 				sProcName = "GetF_FundChangeInfoPayForPaging";
 			}
+			else return base.GetF_PayOutListCollection(args);
 			List<F_PayOutListEntity> payOuts = GetAllBySP(sProcName, entity, args, ref argsOut) as List<F_PayOutListEntity>;
 			// The total record count rides as one extra entity at the end of the list, in Remark;
 			// callers must take it off before using the rows.
