@@ -76,7 +76,7 @@ namespace BelriFen.Obrenix.Tests.Finance
             Assert.Contains(second.AccountID, ids);
 
             service.RemoveF_AccountInfoEntityByID(second.AccountID.ToString());
-            Assert.Null(service.GetF_AccountInfoEntityByID(second.AccountID.ToString()).AccountID);
+            Assert.Null(service.GetF_AccountInfoEntityByID(second.AccountID.ToString()).CustomerID);
             Assert.DoesNotContain(second.AccountID, service.GetF_AccountInfoCollection(new Dictionary<string, object>()).Select(a => a.AccountID));
         }
     }
@@ -142,7 +142,7 @@ namespace BelriFen.Obrenix.Tests.Finance
             Assert.Contains(second.DealID, ids);
 
             service.RemoveF_DepositDealInfoEntityByID(second.DealID.ToString());
-            Assert.Null(service.GetF_DepositDealInfoEntityByID(second.DealID.ToString()).DealID);
+            Assert.Null(service.GetF_DepositDealInfoEntityByID(second.DealID.ToString()).DepositID);
             Assert.DoesNotContain(second.DealID, service.GetF_DepositDealInfoCollection(new Dictionary<string, object>()).Select(d => d.DealID));
         }
     }
@@ -179,7 +179,7 @@ namespace BelriFen.Obrenix.Tests.Finance
             Assert.Contains(second.DepositID, ids);
 
             service.RemoveF_DepositInfoEntityByID(second.DepositID.ToString());
-            Assert.Null(service.GetF_DepositInfoEntityByID(second.DepositID.ToString()).DepositID);
+            Assert.Null(service.GetF_DepositInfoEntityByID(second.DepositID.ToString()).CustomerID);
             Assert.DoesNotContain(second.DepositID, service.GetF_DepositInfoCollection(new Dictionary<string, object>()).Select(d => d.DepositID));
         }
     }
@@ -215,7 +215,7 @@ namespace BelriFen.Obrenix.Tests.Finance
             Assert.Contains(second.DetailID, ids);
 
             service.RemoveF_FundChangeDetailInfoEntityByID(second.DetailID.ToString());
-            Assert.Null(service.GetF_FundChangeDetailInfoEntityByID(second.DetailID.ToString()).DetailID);
+            Assert.Null(service.GetF_FundChangeDetailInfoEntityByID(second.DetailID.ToString()).ChangeID);
             Assert.DoesNotContain(second.DetailID, service.GetF_FundChangeDetailInfoCollection(new Dictionary<string, object>()).Select(d => d.DetailID));
         }
     }
@@ -256,7 +256,7 @@ namespace BelriFen.Obrenix.Tests.Finance
             Assert.Contains(second.ChangeID, ids);
 
             service.RemoveF_FundChangeInfoEntityByID(second.ChangeID.ToString());
-            Assert.Null(service.GetF_FundChangeInfoEntityByID(second.ChangeID.ToString()).ChangeID);
+            Assert.Null(service.GetF_FundChangeInfoEntityByID(second.ChangeID.ToString()).CustomerID);
             Assert.DoesNotContain(second.ChangeID, service.GetF_FundChangeInfoCollection(new Dictionary<string, object>()).Select(c => c.ChangeID));
         }
 
@@ -325,7 +325,7 @@ namespace BelriFen.Obrenix.Tests.Finance
             Assert.Contains(second.PayID, ids);
 
             service.RemoveF_FundPaymentInfoEntityByID(second.PayID.ToString());
-            Assert.Null(service.GetF_FundPaymentInfoEntityByID(second.PayID.ToString()).PayID);
+            Assert.Null(service.GetF_FundPaymentInfoEntityByID(second.PayID.ToString()).CustomerID);
             Assert.DoesNotContain(second.PayID, service.GetF_FundPaymentInfoCollection(new Dictionary<string, object>()).Select(p => p.PayID));
         }
     }
@@ -401,7 +401,7 @@ namespace BelriFen.Obrenix.Tests.Finance
             Assert.Contains(second.PayID, ids);
 
             service.RemoveF_PayOutListEntityByID(second.PayID.ToString());
-            Assert.Null(service.GetF_PayOutListEntityByID(second.PayID.ToString()).PayID);
+            Assert.Null(service.GetF_PayOutListEntityByID(second.PayID.ToString()).CustomerID);
             Assert.DoesNotContain(second.PayID, service.GetF_PayOutListCollection(new Dictionary<string, object>()).Select(p => p.PayID));
         }
 
@@ -466,7 +466,7 @@ namespace BelriFen.Obrenix.Tests.Finance
             Assert.Contains(second.AuthID, ids);
 
             service.RemoveF_RealAuthInfoEntityByID(second.AuthID.ToString());
-            Assert.Null(service.GetF_RealAuthInfoEntityByID(second.AuthID.ToString()).AuthID);
+            Assert.Null(service.GetF_RealAuthInfoEntityByID(second.AuthID.ToString()).CustomerID);
             Assert.DoesNotContain(second.AuthID, service.GetF_RealAuthInfoCollection(new Dictionary<string, object>()).Select(a => a.AuthID));
         }
 
@@ -544,7 +544,7 @@ namespace BelriFen.Obrenix.Tests.Finance
             Assert.Contains(second.HisID, ids);
 
             service.RemoveF_ViceFundHistoryInfoEntityByID(second.HisID.ToString());
-            Assert.Null(service.GetF_ViceFundHistoryInfoEntityByID(second.HisID.ToString()).HisID);
+            Assert.Null(service.GetF_ViceFundHistoryInfoEntityByID(second.HisID.ToString()).CustomerID);
             Assert.DoesNotContain(second.HisID, service.GetF_ViceFundHistoryInfoCollection(new Dictionary<string, object>()).Select(h => h.HisID));
         }
     }
@@ -580,7 +580,7 @@ namespace BelriFen.Obrenix.Tests.Finance
             Assert.Contains(second.FundID, ids);
 
             service.RemoveF_ViceFundInfoEntityByID(second.FundID.ToString());
-            Assert.Null(service.GetF_ViceFundInfoEntityByID(second.FundID.ToString()).FundID);
+            Assert.Null(service.GetF_ViceFundInfoEntityByID(second.FundID.ToString()).CustomerID);
             Assert.DoesNotContain(second.FundID, service.GetF_ViceFundInfoCollection(new Dictionary<string, object>()).Select(f => f.FundID));
         }
     }

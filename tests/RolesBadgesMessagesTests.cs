@@ -57,7 +57,7 @@ namespace BelriFen.Obrenix.Tests.RolesMessages
             Assert.Contains(second.RoleID, ids);
 
             service.RemoveE_RoleInfoEntityByID(second.RoleID.ToString());
-            Assert.Null(service.GetE_RoleInfoEntityByID(second.RoleID.ToString()).RoleID);
+            Assert.Null(service.GetE_RoleInfoEntityByID(second.RoleID.ToString()).RoleCode);
             Assert.DoesNotContain(second.RoleID, service.GetE_RoleInfoCollection(Unique.None()).Select(r => r.RoleID));
         }
     }
@@ -83,7 +83,7 @@ namespace BelriFen.Obrenix.Tests.RolesMessages
             Assert.Equal(new long?[] { 3, 2 }, service.GetE_CustomerRoleMappingCollection(Unique.None()).Where(m => m.CustomerID == customer).Select(m => m.RoleID));
 
             service.RemoveE_CustomerRoleMappingEntityByID(second.MappingID.ToString());
-            Assert.Null(service.GetE_CustomerRoleMappingEntityByID(second.MappingID.ToString()).MappingID);
+            Assert.Null(service.GetE_CustomerRoleMappingEntityByID(second.MappingID.ToString()).CustomerID);
             Assert.Single(service.GetE_CustomerRoleMappingCollection(Unique.None()), m => m.CustomerID == customer);
         }
     }
@@ -110,7 +110,7 @@ namespace BelriFen.Obrenix.Tests.RolesMessages
             Assert.Equal(new[] { "M1", "M2" }, service.GetE_CustomerModuleInfoCollection(Unique.None()).Where(m => m.ManagerID == manager).Select(m => m.ModuleCode));
 
             service.RemoveE_CustomerModuleInfoEntityByID(second.ModuleID.ToString());
-            Assert.Null(service.GetE_CustomerModuleInfoEntityByID(second.ModuleID.ToString()).ModuleID);
+            Assert.Null(service.GetE_CustomerModuleInfoEntityByID(second.ModuleID.ToString()).ManagerID);
             Assert.Single(service.GetE_CustomerModuleInfoCollection(Unique.None()), m => m.ManagerID == manager);
         }
     }
@@ -136,7 +136,7 @@ namespace BelriFen.Obrenix.Tests.RolesMessages
             Assert.Equal(new long?[] { 11, 20 }, service.GetE_CustomerRoleModuleInfoCollection(Unique.None()).Where(m => m.RoleID == role).Select(m => m.ModuleID));
 
             service.RemoveE_CustomerRoleModuleInfoEntityByID(second.MappingID.ToString());
-            Assert.Null(service.GetE_CustomerRoleModuleInfoEntityByID(second.MappingID.ToString()).MappingID);
+            Assert.Null(service.GetE_CustomerRoleModuleInfoEntityByID(second.MappingID.ToString()).RoleID);
             Assert.Single(service.GetE_CustomerRoleModuleInfoCollection(Unique.None()), m => m.RoleID == role);
         }
     }
@@ -162,7 +162,7 @@ namespace BelriFen.Obrenix.Tests.RolesMessages
             Assert.Equal(new[] { "Read", "Edit" }, service.GetE_CustomerPrivilegeInfoCollection(Unique.None()).Where(p => p.ModuleID == module).Select(p => p.PrivilegeName));
 
             service.RemoveE_CustomerPrivilegeInfoEntityByID(second.PrivilegeID.ToString());
-            Assert.Null(service.GetE_CustomerPrivilegeInfoEntityByID(second.PrivilegeID.ToString()).PrivilegeID);
+            Assert.Null(service.GetE_CustomerPrivilegeInfoEntityByID(second.PrivilegeID.ToString()).ModuleID);
             Assert.Single(service.GetE_CustomerPrivilegeInfoCollection(Unique.None()), p => p.ModuleID == module);
         }
     }
@@ -188,7 +188,7 @@ namespace BelriFen.Obrenix.Tests.RolesMessages
             Assert.Equal(new[] { "look", "edit" }, service.GetE_CustomerRolePrivilegeInfoCollection(Unique.None()).Where(p => p.RoleID == role).Select(p => p.PrivilegeAlias));
 
             service.RemoveE_CustomerRolePrivilegeInfoEntityByID(second.MappingID.ToString());
-            Assert.Null(service.GetE_CustomerRolePrivilegeInfoEntityByID(second.MappingID.ToString()).MappingID);
+            Assert.Null(service.GetE_CustomerRolePrivilegeInfoEntityByID(second.MappingID.ToString()).RoleID);
             Assert.Single(service.GetE_CustomerRolePrivilegeInfoCollection(Unique.None()), p => p.RoleID == role);
         }
     }
@@ -214,7 +214,7 @@ namespace BelriFen.Obrenix.Tests.RolesMessages
             Assert.Equal(new[] { "Platinum", "Silver" }, service.GetE_BadgeInfoCollection(Unique.None()).Where(b => b.Code == code).Select(b => b.BadgeName));
 
             service.RemoveE_BadgeInfoEntityByID(second.BadgeID.ToString());
-            Assert.Null(service.GetE_BadgeInfoEntityByID(second.BadgeID.ToString()).BadgeID);
+            Assert.Null(service.GetE_BadgeInfoEntityByID(second.BadgeID.ToString()).Code);
             Assert.Single(service.GetE_BadgeInfoCollection(Unique.None()), b => b.Code == code);
         }
 
@@ -258,7 +258,7 @@ namespace BelriFen.Obrenix.Tests.RolesMessages
             Assert.Equal(new[] { "Gold", "Silver" }, service.GetE_CustomerBadgeInfoCollection(Unique.None()).Where(b => b.CustomerID == customer).Select(b => b.BadgeName));
 
             service.RemoveE_CustomerBadgeInfoEntityByID(second.MappingID.ToString());
-            Assert.Null(service.GetE_CustomerBadgeInfoEntityByID(second.MappingID.ToString()).MappingID);
+            Assert.Null(service.GetE_CustomerBadgeInfoEntityByID(second.MappingID.ToString()).CustomerID);
             Assert.Single(service.GetE_CustomerBadgeInfoCollection(Unique.None()), b => b.CustomerID == customer);
         }
     }
@@ -284,7 +284,7 @@ namespace BelriFen.Obrenix.Tests.RolesMessages
             Assert.Equal(new[] { "Grant", "Revoke" }, service.GetE_CustomerBadgeDealInfoCollection(Unique.None()).Where(d => d.CustomerBadgeID == badge).Select(d => d.TypeName));
 
             service.RemoveE_CustomerBadgeDealInfoEntityByID(second.DealID.ToString());
-            Assert.Null(service.GetE_CustomerBadgeDealInfoEntityByID(second.DealID.ToString()).DealID);
+            Assert.Null(service.GetE_CustomerBadgeDealInfoEntityByID(second.DealID.ToString()).CustomerBadgeID);
             Assert.Single(service.GetE_CustomerBadgeDealInfoCollection(Unique.None()), d => d.CustomerBadgeID == badge);
         }
     }
@@ -310,7 +310,7 @@ namespace BelriFen.Obrenix.Tests.RolesMessages
             Assert.Equal(new long?[] { 7, 8 }, service.GetE_MessageDealInfoCollection(Unique.None()).Where(d => d.MessageID == message).Select(d => d.CustomerID));
 
             service.RemoveE_MessageDealInfoEntityByID(second.DealID.ToString());
-            Assert.Null(service.GetE_MessageDealInfoEntityByID(second.DealID.ToString()).DealID);
+            Assert.Null(service.GetE_MessageDealInfoEntityByID(second.DealID.ToString()).MessageID);
             Assert.Single(service.GetE_MessageDealInfoCollection(Unique.None()), d => d.MessageID == message);
         }
     }
@@ -346,7 +346,7 @@ namespace BelriFen.Obrenix.Tests.RolesMessages
             Assert.Equal(new[] { "Welcome back", "Reminder" }, service.GetE_MessageInfoCollection(Unique.None()).Where(m => m.CustomerID == customer).Select(m => m.MessageTitle));
 
             service.RemoveE_MessageInfoEntityByID(second.MessageID.ToString());
-            Assert.Null(service.GetE_MessageInfoEntityByID(second.MessageID.ToString()).MessageID);
+            Assert.Null(service.GetE_MessageInfoEntityByID(second.MessageID.ToString()).CustomerID);
             Assert.Single(service.GetE_MessageInfoCollection(Unique.None()), m => m.CustomerID == customer);
         }
 
@@ -442,7 +442,7 @@ namespace BelriFen.Obrenix.Tests.RolesMessages
             Assert.Equal(new[] { "Hello", "Bye" }, service.GetE_MessageTemplateCollection(Unique.None()).Where(t => t.CatalogID == catalog).Select(t => t.TemplateName));
 
             service.RemoveE_MessageTemplateEntityByID(second.TemplateID.ToString());
-            Assert.Null(service.GetE_MessageTemplateEntityByID(second.TemplateID.ToString()).TemplateID);
+            Assert.Null(service.GetE_MessageTemplateEntityByID(second.TemplateID.ToString()).CatalogID);
             Assert.Single(service.GetE_MessageTemplateCollection(Unique.None()), t => t.CatalogID == catalog);
         }
 
