@@ -43,4 +43,26 @@ BEGIN
   SELECT t.* FROM t_a_adsposition t ORDER BY t.`PositionID`;
 END //
 
+-- The update that A_AdsPositionDBO always uses: every column takes the value given, NULL included.
+CREATE PROCEDURE UpdateA_AdsPositionEntityContainNull(IN `CreateTime` DATETIME, IN `CreatorID` BIGINT, IN `IsEnable` TINYINT(1), IN `PosDesc` TEXT, IN `PosHeight` BIGINT, IN `PosImage` TEXT, IN `PositionCode` VARCHAR(128), IN `PositionInfo` TEXT, IN `PositionType` BIGINT, IN `PosWidth` BIGINT, IN `Price` DECIMAL(19,4), IN `Remark` TEXT, IN `Unit` BIGINT, IN `UpdateTime` DATETIME, IN `UpdatorID` BIGINT, IN `PositionID` BIGINT)
+BEGIN
+  UPDATE t_a_adsposition t SET t.`CreateTime` = `CreateTime`, t.`CreatorID` = `CreatorID`, t.`IsEnable` = `IsEnable`, t.`PosDesc` = `PosDesc`, t.`PosHeight` = `PosHeight`, t.`PosImage` = `PosImage`, t.`PositionCode` = `PositionCode`, t.`PositionInfo` = `PositionInfo`, t.`PositionType` = `PositionType`, t.`PosWidth` = `PosWidth`, t.`Price` = `Price`, t.`Remark` = `Remark`, t.`Unit` = `Unit`, t.`UpdateTime` = `UpdateTime`, t.`UpdatorID` = `UpdatorID`
+    WHERE t.`PositionID` = `PositionID`;
+END //
+
+-- One page of ad positions (PageIndex 1-based, PageSize 10 when NULL), newest first, with optional
+-- filters PositionType, IsEnable and PositionCode (part of the code).
+CREATE PROCEDURE GetA_AdsPositionCollectionForPaging(IN `PageIndex` INT, IN `PageSize` INT, IN `PositionType` BIGINT, IN `IsEnable` TINYINT(1), IN `PositionCode` VARCHAR(128),
+  OUT `RecordCount` INT, OUT `PageCount` INT)
+BEGIN
+  DECLARE v_size INT DEFAULT IFNULL(`PageSize`, 10);
+  DECLARE v_offset INT DEFAULT (GREATEST(IFNULL(`PageIndex`, 1), 1) - 1) * IFNULL(`PageSize`, 10);
+  SELECT COUNT(*) INTO `RecordCount` FROM t_a_adsposition t
+    WHERE (`PositionType` IS NULL OR t.`PositionType` = `PositionType`) AND (`IsEnable` IS NULL OR t.`IsEnable` = `IsEnable`) AND (`PositionCode` IS NULL OR t.`PositionCode` LIKE CONCAT('%', `PositionCode`, '%'));
+  SET `PageCount` = CEIL(`RecordCount` / v_size);
+  SELECT t.* FROM t_a_adsposition t
+    WHERE (`PositionType` IS NULL OR t.`PositionType` = `PositionType`) AND (`IsEnable` IS NULL OR t.`IsEnable` = `IsEnable`) AND (`PositionCode` IS NULL OR t.`PositionCode` LIKE CONCAT('%', `PositionCode`, '%'))
+    ORDER BY t.`PositionID` DESC LIMIT v_size OFFSET v_offset;
+END //
+
 DELIMITER ;

@@ -48,4 +48,19 @@ BEGIN
   SELECT t.* FROM t_a_applyinfo t ORDER BY t.`ApplyID`;
 END //
 
+-- One page of applications (PageIndex 1-based, PageSize 10 when NULL), newest first, with optional
+-- filters PositionID, ApplayStatus (the column's own spelling) and ApplyCompany (part of the name).
+CREATE PROCEDURE GetA_ApplyInfoCollectionForPaging(IN `PageIndex` INT, IN `PageSize` INT, IN `PositionID` BIGINT, IN `ApplayStatus` BIGINT, IN `ApplyCompany` VARCHAR(256),
+  OUT `RecordCount` INT, OUT `PageCount` INT)
+BEGIN
+  DECLARE v_size INT DEFAULT IFNULL(`PageSize`, 10);
+  DECLARE v_offset INT DEFAULT (GREATEST(IFNULL(`PageIndex`, 1), 1) - 1) * IFNULL(`PageSize`, 10);
+  SELECT COUNT(*) INTO `RecordCount` FROM t_a_applyinfo t
+    WHERE (`PositionID` IS NULL OR t.`PositionID` = `PositionID`) AND (`ApplayStatus` IS NULL OR t.`ApplayStatus` = `ApplayStatus`) AND (`ApplyCompany` IS NULL OR t.`ApplyCompany` LIKE CONCAT('%', `ApplyCompany`, '%'));
+  SET `PageCount` = CEIL(`RecordCount` / v_size);
+  SELECT t.* FROM t_a_applyinfo t
+    WHERE (`PositionID` IS NULL OR t.`PositionID` = `PositionID`) AND (`ApplayStatus` IS NULL OR t.`ApplayStatus` = `ApplayStatus`) AND (`ApplyCompany` IS NULL OR t.`ApplyCompany` LIKE CONCAT('%', `ApplyCompany`, '%'))
+    ORDER BY t.`ApplyID` DESC LIMIT v_size OFFSET v_offset;
+END //
+
 DELIMITER ;
