@@ -37,4 +37,15 @@ BEGIN
   SELECT t.* FROM t_d_addmoneyinfo t ORDER BY t.`MoneyID`;
 END //
 
+-- The DBO's insert: MoneyCode arrives as the key type "1" that D_AddMoneyInfoDBO passes for it
+-- (the code is to be generated), so the code is made here from the new key and sent back.
+CREATE PROCEDURE InsertD_AddMoneyInfoEntityForCode(IN `AddDesc` TEXT, IN `Amount` DECIMAL(19,4), IN `CreateTime` DATETIME, IN `CreatorID` BIGINT, IN `CreatorType` BIGINT, INOUT `MoneyCode` VARCHAR(128), IN `OrderID` BIGINT, IN `PayStatus` BIGINT, IN `ReasonID` BIGINT, IN `Remark` TEXT, OUT `MoneyID` BIGINT)
+BEGIN
+  INSERT INTO t_d_addmoneyinfo (`AddDesc`, `Amount`, `CreateTime`, `CreatorID`, `CreatorType`, `OrderID`, `PayStatus`, `ReasonID`, `Remark`)
+    VALUES (`AddDesc`, `Amount`, `CreateTime`, `CreatorID`, `CreatorType`, `OrderID`, `PayStatus`, `ReasonID`, `Remark`);
+  SET `MoneyID` = LAST_INSERT_ID();
+  SET `MoneyCode` = CONCAT('AM', DATE_FORMAT(NOW(), '%Y%m%d'), LPAD(`MoneyID`, 6, '0'));
+  UPDATE t_d_addmoneyinfo t SET t.`MoneyCode` = `MoneyCode` WHERE t.`MoneyID` = `MoneyID`;
+END //
+
 DELIMITER ;

@@ -47,4 +47,18 @@ BEGIN
   SELECT t.* FROM t_d_orderdealinfo t ORDER BY t.`DealID`;
 END //
 
+-- Whether the order has been dealt with in the given way: the order's deal records whose
+-- ChangeType is OrderDealType (none: not yet).
+CREATE PROCEDURE IsHaveCheckFinishedByOrderID(IN `OrderDealType` VARCHAR(256), IN `OrderID` BIGINT)
+BEGIN
+  SELECT t.* FROM t_d_orderdealinfo t WHERE t.`OrderID` = `OrderID` AND t.`ChangeType` = `OrderDealType`
+    ORDER BY t.`DealID`;
+END //
+
+-- The deal records of one order, oldest first.
+CREATE PROCEDURE GetD_OrderDealInfoCollectionByOrderID(IN `OrderID` BIGINT)
+BEGIN
+  SELECT t.* FROM t_d_orderdealinfo t WHERE t.`OrderID` = `OrderID` ORDER BY t.`DealID`;
+END //
+
 DELIMITER ;

@@ -41,4 +41,11 @@ BEGIN
   SELECT t.* FROM t_d_orderevaluationdetail t ORDER BY t.`DetailID`;
 END //
 
+-- The details (one star rating per catalog) of one evaluation.
+CREATE PROCEDURE GetD_OrderEvaluationDetailByEvaluationID(IN `EvaluationID` BIGINT)
+BEGIN
+  SELECT t.* FROM t_d_orderevaluationdetail t WHERE t.`EvaluationID` = `EvaluationID`
+    ORDER BY t.`EvaluationCatalog`, t.`DetailID`;
+END //
+
 DELIMITER ;

@@ -46,4 +46,21 @@ BEGIN
   SELECT t.* FROM t_d_refundapply t ORDER BY t.`RefundID`;
 END //
 
+-- One page of refund applications for management, newest first, with optional filters.
+CREATE PROCEDURE GetD_RefundApplyCollectionManageForPaging(IN `PageIndex` INT, IN `PageSize` INT, IN `OrderID` BIGINT, IN `RefundStatus` BIGINT, IN `RefundType` BIGINT, IN `Sponsor` BIGINT, IN `CreatorID` BIGINT, OUT `RecordCount` INT, OUT `PageCount` INT)
+BEGIN
+  DECLARE v_size INT DEFAULT COALESCE(`PageSize`, 10);
+  DECLARE v_skip INT DEFAULT (GREATEST(COALESCE(`PageIndex`, 1), 1) - 1) * COALESCE(`PageSize`, 10);
+  SELECT COUNT(*) INTO `RecordCount` FROM t_d_refundapply t
+    WHERE (`OrderID` IS NULL OR t.`OrderID` = `OrderID`) AND (`RefundStatus` IS NULL OR t.`RefundStatus` = `RefundStatus`)
+      AND (`RefundType` IS NULL OR t.`RefundType` = `RefundType`) AND (`Sponsor` IS NULL OR t.`Sponsor` = `Sponsor`)
+      AND (`CreatorID` IS NULL OR t.`CreatorID` = `CreatorID`);
+  SET `PageCount` = CEIL(`RecordCount` / v_size);
+  SELECT t.* FROM t_d_refundapply t
+    WHERE (`OrderID` IS NULL OR t.`OrderID` = `OrderID`) AND (`RefundStatus` IS NULL OR t.`RefundStatus` = `RefundStatus`)
+      AND (`RefundType` IS NULL OR t.`RefundType` = `RefundType`) AND (`Sponsor` IS NULL OR t.`Sponsor` = `Sponsor`)
+      AND (`CreatorID` IS NULL OR t.`CreatorID` = `CreatorID`)
+    ORDER BY t.`RefundID` DESC LIMIT v_size OFFSET v_skip;
+END //
+
 DELIMITER ;

@@ -37,4 +37,11 @@ BEGIN
     WHERE t.`EvidenceID` = `EvidenceID`;
 END //
 
+-- The DBO's list: the evidence files of one refund (all of them when RefundID is not given).
+CREATE PROCEDURE GetD_RefundEvidenceCollectionByRefundID(IN `RefundID` BIGINT)
+BEGIN
+  SELECT t.* FROM t_d_refundevidence t WHERE (`RefundID` IS NULL OR t.`RefundID` = `RefundID`)
+    ORDER BY t.`EvidenceID`;
+END //
+
 DELIMITER ;

@@ -44,4 +44,22 @@ BEGIN
   SELECT t.* FROM t_d_transactionlist t ORDER BY t.`TransID`;
 END //
 
+-- One page of transactions, newest first. WhereBy (which alone also picks this procedure) is a
+-- search word matched against TransCode and Remark; the other filters are optional.
+CREATE PROCEDURE GetD_TransactionListCollectionForPaging(IN `PageIndex` INT, IN `PageSize` INT, IN `WhereBy` VARCHAR(256), IN `WorksID` BIGINT, IN `CreatorID` BIGINT, IN `BusinessStatus` BIGINT, IN `IsDeleted` TINYINT(1), OUT `RecordCount` INT, OUT `PageCount` INT)
+BEGIN
+  DECLARE v_size INT DEFAULT COALESCE(`PageSize`, 10);
+  DECLARE v_skip INT DEFAULT (GREATEST(COALESCE(`PageIndex`, 1), 1) - 1) * COALESCE(`PageSize`, 10);
+  SELECT COUNT(*) INTO `RecordCount` FROM t_d_transactionlist t
+    WHERE (`WhereBy` IS NULL OR `WhereBy` = '' OR t.`TransCode` LIKE CONCAT('%', `WhereBy`, '%') OR t.`Remark` LIKE CONCAT('%', `WhereBy`, '%'))
+      AND (`WorksID` IS NULL OR t.`WorksID` = `WorksID`) AND (`CreatorID` IS NULL OR t.`CreatorID` = `CreatorID`)
+      AND (`BusinessStatus` IS NULL OR t.`BusinessStatus` = `BusinessStatus`) AND (`IsDeleted` IS NULL OR t.`IsDeleted` = `IsDeleted`);
+  SET `PageCount` = CEIL(`RecordCount` / v_size);
+  SELECT t.* FROM t_d_transactionlist t
+    WHERE (`WhereBy` IS NULL OR `WhereBy` = '' OR t.`TransCode` LIKE CONCAT('%', `WhereBy`, '%') OR t.`Remark` LIKE CONCAT('%', `WhereBy`, '%'))
+      AND (`WorksID` IS NULL OR t.`WorksID` = `WorksID`) AND (`CreatorID` IS NULL OR t.`CreatorID` = `CreatorID`)
+      AND (`BusinessStatus` IS NULL OR t.`BusinessStatus` = `BusinessStatus`) AND (`IsDeleted` IS NULL OR t.`IsDeleted` = `IsDeleted`)
+    ORDER BY t.`TransID` DESC LIMIT v_size OFFSET v_skip;
+END //
+
 DELIMITER ;
