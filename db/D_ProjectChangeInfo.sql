@@ -37,9 +37,11 @@ BEGIN
     WHERE t.`ChangeID` = `ChangeID`;
 END //
 
-CREATE PROCEDURE GetD_ProjectChangeInfoCollection()
+CREATE PROCEDURE GetD_ProjectChangeInfoCollection(IN `ProjectID` BIGINT)
 BEGIN
-  SELECT t.* FROM t_d_projectchangeinfo t ORDER BY t.`ChangeID`;
+  SELECT t.* FROM t_d_projectchangeinfo t
+    WHERE (`ProjectID` IS NULL OR t.`ProjectID` = `ProjectID`)
+    ORDER BY t.`ChangeID`;
 END //
 
 DELIMITER ;

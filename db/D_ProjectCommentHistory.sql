@@ -36,9 +36,11 @@ BEGIN
     WHERE t.`HistoryID` = `HistoryID`;
 END //
 
-CREATE PROCEDURE GetD_ProjectCommentHistoryCollection()
+CREATE PROCEDURE GetD_ProjectCommentHistoryCollection(IN `CommentID` BIGINT)
 BEGIN
-  SELECT t.* FROM t_d_projectcommenthistory t ORDER BY t.`HistoryID`;
+  SELECT t.* FROM t_d_projectcommenthistory t
+    WHERE (`CommentID` IS NULL OR t.`CommentID` = `CommentID`)
+    ORDER BY t.`HistoryID`;
 END //
 
 DELIMITER ;

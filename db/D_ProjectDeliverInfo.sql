@@ -37,9 +37,11 @@ BEGIN
     WHERE t.`DeliverID` = `DeliverID`;
 END //
 
-CREATE PROCEDURE GetD_ProjectDeliverInfoCollection()
+CREATE PROCEDURE GetD_ProjectDeliverInfoCollection(IN `ProjectID` BIGINT)
 BEGIN
-  SELECT t.* FROM t_d_projectdeliverinfo t ORDER BY t.`DeliverID`;
+  SELECT t.* FROM t_d_projectdeliverinfo t
+    WHERE (`ProjectID` IS NULL OR t.`ProjectID` = `ProjectID`)
+    ORDER BY t.`DeliverID`;
 END //
 
 DELIMITER ;

@@ -41,9 +41,11 @@ BEGIN
     WHERE t.`EvaluationID` = `EvaluationID`;
 END //
 
-CREATE PROCEDURE GetD_ProjectEvaluationCollection()
+CREATE PROCEDURE GetD_ProjectEvaluationCollection(IN `ProjectID` BIGINT)
 BEGIN
-  SELECT t.* FROM t_d_projectevaluation t ORDER BY t.`EvaluationID`;
+  SELECT t.* FROM t_d_projectevaluation t
+    WHERE (`ProjectID` IS NULL OR t.`ProjectID` = `ProjectID`)
+    ORDER BY t.`EvaluationID`;
 END //
 
 DELIMITER ;

@@ -42,9 +42,25 @@ BEGIN
     WHERE t.`CatalogID` = `CatalogID`;
 END //
 
-CREATE PROCEDURE GetD_ProjectImageCatalogCollection()
+CREATE PROCEDURE GetD_ProjectImageCatalogCollection(IN `ParentID` BIGINT)
 BEGIN
-  SELECT t.* FROM t_d_projectimagecatalog t ORDER BY t.`CatalogID`;
+  SELECT t.* FROM t_d_projectimagecatalog t
+    WHERE (`ParentID` IS NULL OR t.`ParentID` = `ParentID`)
+    ORDER BY t.`CatalogID`;
+END //
+
+-- Used by D_ProjectImageCatalogDBO when args has "WorksID": the catalogs that hold images of
+-- that works (t_d_worksdetaiinfo rows with this WorksID), each with ImageCount = the number of
+-- those images in it.
+CREATE PROCEDURE GetD_ProjectImageCatalogCountByWorksID(IN `WorksID` BIGINT)
+BEGIN
+  SELECT t.`CatalogCode`, t.`CatalogID`, t.`CatalogName`, t.`CatalogType`, t.`CreateTime`, t.`CreatorID`,
+         COUNT(d.`DetailID`) AS `ImageCount`, t.`IsDeleted`, t.`IsShow`, t.`ParentID`, t.`Remark`, t.`SortNo`,
+         t.`UpdateTime`, t.`UpdatorID`
+    FROM t_d_projectimagecatalog t
+    JOIN t_d_worksdetaiinfo d ON d.`CatalogID` = t.`CatalogID` AND d.`WorksID` = `WorksID`
+    GROUP BY t.`CatalogID`
+    ORDER BY t.`SortNo`, t.`CatalogID`;
 END //
 
 DELIMITER ;

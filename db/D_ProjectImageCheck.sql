@@ -39,9 +39,11 @@ BEGIN
     WHERE t.`CheckID` = `CheckID`;
 END //
 
-CREATE PROCEDURE GetD_ProjectImageCheckCollection()
+CREATE PROCEDURE GetD_ProjectImageCheckCollection(IN `ImageID` BIGINT, IN `OrderID` BIGINT)
 BEGIN
-  SELECT t.* FROM t_d_projectimagecheck t ORDER BY t.`CheckID`;
+  SELECT t.* FROM t_d_projectimagecheck t
+    WHERE (`ImageID` IS NULL OR t.`ImageID` = `ImageID`) AND (`OrderID` IS NULL OR t.`OrderID` = `OrderID`)
+    ORDER BY t.`CheckID`;
 END //
 
 DELIMITER ;

@@ -38,9 +38,20 @@ BEGIN
     WHERE t.`OpinionID` = `OpinionID`;
 END //
 
-CREATE PROCEDURE GetD_ProjectImageOpinionCollection()
+CREATE PROCEDURE GetD_ProjectImageOpinionCollection(IN `ImageID` BIGINT)
 BEGIN
-  SELECT t.* FROM t_d_projectimageopinion t ORDER BY t.`OpinionID`;
+  SELECT t.* FROM t_d_projectimageopinion t
+    WHERE (`ImageID` IS NULL OR t.`ImageID` = `ImageID`)
+    ORDER BY t.`OpinionID`;
+END //
+
+-- Used by D_ProjectImageOpinionDBO when args has "OrderID": the opinions given on that order's
+-- images, of one image when ImageID is given too.
+CREATE PROCEDURE GetD_ProjectImageOpinionByOrderID(IN `OrderID` BIGINT, IN `ImageID` BIGINT)
+BEGIN
+  SELECT t.* FROM t_d_projectimageopinion t
+    WHERE t.`OrderID` = `OrderID` AND (`ImageID` IS NULL OR t.`ImageID` = `ImageID`)
+    ORDER BY t.`OpinionID`;
 END //
 
 DELIMITER ;
