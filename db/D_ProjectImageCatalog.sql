@@ -55,11 +55,10 @@ END //
 CREATE PROCEDURE GetD_ProjectImageCatalogCountByWorksID(IN `WorksID` BIGINT)
 BEGIN
   SELECT t.`CatalogCode`, t.`CatalogID`, t.`CatalogName`, t.`CatalogType`, t.`CreateTime`, t.`CreatorID`,
-         COUNT(d.`DetailID`) AS `ImageCount`, t.`IsDeleted`, t.`IsShow`, t.`ParentID`, t.`Remark`, t.`SortNo`,
-         t.`UpdateTime`, t.`UpdatorID`
+         (SELECT COUNT(*) FROM t_d_worksdetaiinfo d WHERE d.`CatalogID` = t.`CatalogID` AND d.`WorksID` = `WorksID`) AS `ImageCount`,
+         t.`IsDeleted`, t.`IsShow`, t.`ParentID`, t.`Remark`, t.`SortNo`, t.`UpdateTime`, t.`UpdatorID`
     FROM t_d_projectimagecatalog t
-    JOIN t_d_worksdetaiinfo d ON d.`CatalogID` = t.`CatalogID` AND d.`WorksID` = `WorksID`
-    GROUP BY t.`CatalogID`
+    WHERE EXISTS (SELECT 1 FROM t_d_worksdetaiinfo d WHERE d.`CatalogID` = t.`CatalogID` AND d.`WorksID` = `WorksID`)
     ORDER BY t.`SortNo`, t.`CatalogID`;
 END //
 

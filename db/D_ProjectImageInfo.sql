@@ -90,8 +90,8 @@ BEGIN
     WHERE t.`ImageID` = `ImageID`;
 END //
 
--- Update with Remark "desc": changes only the image's name and description and the update
--- stamp; the selector Remark is not stored.
+-- Update with Remark "desc": changes only the image's description, its name when one is given,
+-- and the update stamp; the selector Remark is not stored.
 CREATE PROCEDURE UpdateD_ProjectImageInfoEntityById(IN `CatalogID` BIGINT, IN `CreateTime` DATETIME, IN `CreatorID` BIGINT, IN `FileSize` DOUBLE, IN `FileType` BIGINT, IN `ImageCode` VARCHAR(128), IN `ImageDesc` TEXT, IN `ImageName` VARCHAR(256), IN `ImageUrl` TEXT, IN `IsDeleted` TINYINT(1), IN `IsIncludeProduct` TINYINT(1), IN `IsShow` TINYINT(1), IN `OrderID` BIGINT, IN `ProjectID` BIGINT, IN `Remark` TEXT, IN `SortNo` INT, IN `SourceFile` TEXT, IN `SourceFileType` BIGINT, IN `SpaceTtype` BIGINT, IN `UpdateTime` DATETIME, IN `UpdatorID` BIGINT, IN `ImageID` BIGINT)
 BEGIN
   UPDATE t_d_projectimageinfo t SET t.`ImageName` = IFNULL(`ImageName`, t.`ImageName`), t.`ImageDesc` = `ImageDesc`,
