@@ -49,4 +49,16 @@ BEGIN
     WHERE t.`RuleID` = `RuleID`;
 END //
 
+-- The rules that match the filters given in args (each one optional): catalog, file type, file
+-- suffix, rule code and enabled flag.
+CREATE PROCEDURE GetD_WorksPriceRuleCollectionByWhere(IN `CatalogID` BIGINT, IN `FileType` BIGINT, IN `FileSuffix` VARCHAR(256),
+  IN `RuleCode` VARCHAR(128), IN `IsEnable` TINYINT(1))
+BEGIN
+  SELECT t.* FROM t_d_workspricerule t
+    WHERE (`CatalogID` IS NULL OR t.`CatalogID` = `CatalogID`) AND (`FileType` IS NULL OR t.`FileType` = `FileType`)
+      AND (`FileSuffix` IS NULL OR t.`FileSuffix` = `FileSuffix`) AND (`RuleCode` IS NULL OR t.`RuleCode` = `RuleCode`)
+      AND (`IsEnable` IS NULL OR t.`IsEnable` = `IsEnable`)
+    ORDER BY t.`RuleID`;
+END //
+
 DELIMITER ;

@@ -88,7 +88,7 @@ namespace  BelriFen.Obrenix.BusinessImplement
 			if (item.Remark == "name")
 			{
 				item.Remark = null;
-				base.GetByKey("GetD_WorksInfoEntityOrName", item);
+				base.GetByField("GetD_WorksInfoEntityOrName", item);
 			}
 			else
 			{
