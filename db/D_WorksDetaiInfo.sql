@@ -114,10 +114,10 @@ BEGIN
     WHERE t.`DetailID` = `DetailID`;
 END //
 
--- Remark "desc": changes the name and description of a detail's image.
-CREATE PROCEDURE UpdateD_WorksDetaiInfoEntityById(IN `DetailID` BIGINT, IN `ImageName` VARCHAR(256), IN `ImageDesc` TEXT)
+-- Remark "desc": changes the description of a detail's image.
+CREATE PROCEDURE UpdateD_WorksDetaiInfoEntityById(IN `DetailID` BIGINT, IN `ImageDesc` TEXT)
 BEGIN
-  UPDATE t_d_worksdetaiinfo t SET t.`ImageName` = `ImageName`, t.`ImageDesc` = `ImageDesc`
+  UPDATE t_d_worksdetaiinfo t SET t.`ImageDesc` = `ImageDesc`
     WHERE t.`DetailID` = `DetailID`;
 END //
 

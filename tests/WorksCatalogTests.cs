@@ -311,10 +311,10 @@ namespace BelriFen.Obrenix.Tests.Works
         public void ChangesOnlyTheDescriptionWhenRemarkIsDesc()
         {
             D_WorksDetaiInfoEntity added = Add(Unique.Id(), 1);
-            service.UpdateD_WorksDetaiInfoEntity(new D_WorksDetaiInfoEntity { DetailID = added.DetailID, ImageName = "hall", ImageDesc = "the hall", Remark = "desc" });
+            service.UpdateD_WorksDetaiInfoEntity(new D_WorksDetaiInfoEntity { DetailID = added.DetailID, ImageDesc = "the hall", Remark = "desc" });
             D_WorksDetaiInfoEntity read = Get(added.DetailID);
             Assert.Equal("the hall", read.ImageDesc);
-            Assert.Equal("hall", read.ImageName);
+            Assert.Equal("image 1", read.ImageName);
             Assert.Equal(1, read.SortNo);
         }
 
