@@ -27,9 +27,18 @@ BEGIN
     WHERE t.`AttentionID` = `AttentionID`;
 END //
 
-CREATE PROCEDURE GetE_AttentionListCollection()
+CREATE PROCEDURE GetE_AttentionListCollection(IN `CustomerID` BIGINT, IN `CreatorID` BIGINT)
 BEGIN
-  SELECT t.* FROM t_e_attentionlist t ORDER BY t.`AttentionID`;
+  SELECT t.* FROM t_e_attentionlist t
+    WHERE (`CustomerID` IS NULL OR t.`CustomerID` = `CustomerID`) AND (`CreatorID` IS NULL OR t.`CreatorID` = `CreatorID`)
+    ORDER BY t.`AttentionID`;
+END //
+
+CREATE PROCEDURE InsertE_AttentionListEntity(IN `AttentionCode` VARCHAR(128), IN `CreateTime` DATETIME, IN `CreatorID` BIGINT, IN `CustomerID` BIGINT, IN `Remark` TEXT, OUT `AttentionID` BIGINT)
+BEGIN
+  INSERT INTO t_e_attentionlist (`AttentionCode`, `CreateTime`, `CreatorID`, `CustomerID`, `Remark`)
+    VALUES (`AttentionCode`, `CreateTime`, `CreatorID`, `CustomerID`, `Remark`);
+  SET `AttentionID` = LAST_INSERT_ID();
 END //
 
 DELIMITER ;

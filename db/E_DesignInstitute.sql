@@ -42,9 +42,17 @@ BEGIN
     WHERE t.`InsID` = `InsID`;
 END //
 
-CREATE PROCEDURE GetE_DesignInstituteCollection()
+CREATE PROCEDURE GetE_DesignInstituteCollection(IN `CustomerID` BIGINT, IN `InsStatus` BIGINT)
 BEGIN
-  SELECT t.* FROM t_e_designinstitute t ORDER BY t.`InsID`;
+  SELECT t.* FROM t_e_designinstitute t
+    WHERE (`CustomerID` IS NULL OR t.`CustomerID` = `CustomerID`) AND (`InsStatus` IS NULL OR t.`InsStatus` = `InsStatus`)
+    ORDER BY t.`InsID`;
+END //
+
+-- The design institute of a customer (GetByField, entity with CustomerID).
+CREATE PROCEDURE GetE_DesignInstituteEntityByCusoumerID(IN `CustomerID` BIGINT)
+BEGIN
+  SELECT t.* FROM t_e_designinstitute t WHERE t.`CustomerID` = `CustomerID` ORDER BY t.`InsID` LIMIT 1;
 END //
 
 DELIMITER ;

@@ -43,9 +43,11 @@ BEGIN
     WHERE t.`QuoteID` = `QuoteID`;
 END //
 
-CREATE PROCEDURE GetE_DesignInstituteQuoteCollection()
+CREATE PROCEDURE GetE_DesignInstituteQuoteCollection(IN `InsID` BIGINT, IN `TransactionType` BIGINT)
 BEGIN
-  SELECT t.* FROM t_e_designinstitutequote t ORDER BY t.`QuoteID`;
+  SELECT t.* FROM t_e_designinstitutequote t
+    WHERE (`InsID` IS NULL OR t.`InsID` = `InsID`) AND (`TransactionType` IS NULL OR t.`TransactionType` = `TransactionType`)
+    ORDER BY t.`QuoteID`;
 END //
 
 DELIMITER ;

@@ -38,4 +38,14 @@ BEGIN
     WHERE t.`DiquID` = `DiquID`;
 END //
 
+-- The list of E_DiquInfoDBO: any of the optional filters; TreeCode selects the subtree.
+CREATE PROCEDURE GetE_DiquInfoCollectionAny(IN `ParentID` BIGINT, IN `IsEnable` TINYINT(1), IN `IsChild` TINYINT(1), IN `Code` VARCHAR(128), IN `TreeCode` VARCHAR(128))
+BEGIN
+  SELECT t.* FROM t_e_diquinfo t
+    WHERE (`ParentID` IS NULL OR t.`ParentID` = `ParentID`) AND (`IsEnable` IS NULL OR t.`IsEnable` = `IsEnable`)
+      AND (`IsChild` IS NULL OR t.`IsChild` = `IsChild`) AND (`Code` IS NULL OR t.`Code` = `Code`)
+      AND (`TreeCode` IS NULL OR t.`TreeCode` LIKE CONCAT(`TreeCode`, '%'))
+    ORDER BY t.`TreeCode`, t.`DiquID`;
+END //
+
 DELIMITER ;

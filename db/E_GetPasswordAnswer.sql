@@ -38,9 +38,11 @@ BEGIN
     WHERE t.`AnswerID` = `AnswerID`;
 END //
 
-CREATE PROCEDURE GetE_GetPasswordAnswerCollection()
+CREATE PROCEDURE GetE_GetPasswordAnswerCollection(IN `CustomerID` BIGINT)
 BEGIN
-  SELECT t.* FROM t_e_getpasswordanswer t ORDER BY t.`AnswerID`;
+  SELECT t.* FROM t_e_getpasswordanswer t
+    WHERE (`CustomerID` IS NULL OR t.`CustomerID` = `CustomerID`)
+    ORDER BY t.`AnswerID`;
 END //
 
 DELIMITER ;

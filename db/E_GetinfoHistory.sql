@@ -41,9 +41,11 @@ BEGIN
     WHERE t.`LogID` = `LogID`;
 END //
 
-CREATE PROCEDURE GetE_GetinfoHistoryCollection()
+CREATE PROCEDURE GetE_GetinfoHistoryCollection(IN `CustomerID` BIGINT, IN `CodeType` BIGINT)
 BEGIN
-  SELECT t.* FROM t_e_getinfohistory t ORDER BY t.`LogID`;
+  SELECT t.* FROM t_e_getinfohistory t
+    WHERE (`CustomerID` IS NULL OR t.`CustomerID` = `CustomerID`) AND (`CodeType` IS NULL OR t.`CodeType` = `CodeType`)
+    ORDER BY t.`LogID`;
 END //
 
 DELIMITER ;

@@ -45,9 +45,11 @@ BEGIN
     WHERE t.`LoginID` = `LoginID`;
 END //
 
-CREATE PROCEDURE GetE_LoginInfoCollection()
+CREATE PROCEDURE GetE_LoginInfoCollection(IN `CustomerID` BIGINT)
 BEGIN
-  SELECT t.* FROM t_e_logininfo t ORDER BY t.`LoginID`;
+  SELECT t.* FROM t_e_logininfo t
+    WHERE (`CustomerID` IS NULL OR t.`CustomerID` = `CustomerID`)
+    ORDER BY t.`LoginID`;
 END //
 
 DELIMITER ;

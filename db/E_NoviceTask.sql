@@ -36,9 +36,11 @@ BEGIN
     WHERE t.`TaskID` = `TaskID`;
 END //
 
-CREATE PROCEDURE GetE_NoviceTaskCollection()
+CREATE PROCEDURE GetE_NoviceTaskCollection(IN `CustomerID` BIGINT)
 BEGIN
-  SELECT t.* FROM t_e_novicetask t ORDER BY t.`TaskID`;
+  SELECT t.* FROM t_e_novicetask t
+    WHERE (`CustomerID` IS NULL OR t.`CustomerID` = `CustomerID`)
+    ORDER BY t.`TaskID`;
 END //
 
 DELIMITER ;

@@ -39,9 +39,25 @@ BEGIN
     WHERE t.`WorkID` = `WorkID`;
 END //
 
-CREATE PROCEDURE GetE_WorkListCollection()
+CREATE PROCEDURE GetE_WorkListCollection(IN `CustomerID` BIGINT)
 BEGIN
-  SELECT t.* FROM t_e_worklist t ORDER BY t.`WorkID`;
+  SELECT t.* FROM t_e_worklist t
+    WHERE (`CustomerID` IS NULL OR t.`CustomerID` = `CustomerID`)
+    ORDER BY t.`WorkID`;
+END //
+
+-- First work list of a customer (GetByField, entity without WorkID).
+CREATE PROCEDURE GetE_WorkListEntityByCID(IN `CustomerID` BIGINT)
+BEGIN
+  SELECT t.* FROM t_e_worklist t WHERE t.`CustomerID` = `CustomerID` ORDER BY t.`WorkID` LIMIT 1;
+END //
+
+-- Called by E_WorkListDBO (update of an entity without WorkID, through GetByField): changes the work
+-- lists of the customer; the fields given (not NULL) are written, the others kept.
+CREATE PROCEDURE UpdateD_WorksInfoEntityByCID(IN `CreateTime` DATETIME, IN `CreatorID` BIGINT, IN `CustomerID` BIGINT, IN `IsShow` TINYINT(1), IN `Remark` TEXT, IN `UpdateTime` DATETIME, IN `UpdatorID` BIGINT, IN `WorkCode` VARCHAR(128), IN `WorkDesc` TEXT, IN `WorkName` VARCHAR(256))
+BEGIN
+  UPDATE t_e_worklist t SET t.`CreateTime` = COALESCE(`CreateTime`, t.`CreateTime`), t.`CreatorID` = COALESCE(`CreatorID`, t.`CreatorID`), t.`IsShow` = COALESCE(`IsShow`, t.`IsShow`), t.`Remark` = COALESCE(`Remark`, t.`Remark`), t.`UpdateTime` = COALESCE(`UpdateTime`, t.`UpdateTime`), t.`UpdatorID` = COALESCE(`UpdatorID`, t.`UpdatorID`), t.`WorkCode` = COALESCE(`WorkCode`, t.`WorkCode`), t.`WorkDesc` = COALESCE(`WorkDesc`, t.`WorkDesc`), t.`WorkName` = COALESCE(`WorkName`, t.`WorkName`)
+    WHERE t.`CustomerID` = `CustomerID`;
 END //
 
 DELIMITER ;

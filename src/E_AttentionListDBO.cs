@@ -37,6 +37,7 @@ namespace BelriFen.Obrenix.BusinessImplement
         /// <param name="item">数据对象</param>
         public override void InsertE_AttentionListEntity(E_AttentionListEntity item)
         {
+            base.InsertE_AttentionListEntity(item);
         }
 	}
 }
