@@ -96,7 +96,7 @@ namespace BelriFen.Obrenix.BusinessImplement
         /// <param name="item">用集合裡的對象當輸入值</param>
         public override void GetE_CustomerInfoEntity(E_CustomerInfoEntity item)
         {
-            if (item.CustomerID != null || item.EntityID != null)
+            if (item.CustomerID != null)
             {
                 // "Seller" in Remark is a request flag, cleared before the lookup so it is not
                 // sent as a field value.
@@ -112,7 +112,7 @@ namespace BelriFen.Obrenix.BusinessImplement
             }
             else
             {
-                // With no CustomerID (nor EntityID), the lookup goes by login name.
+                // With no CustomerID, the lookup goes by login name.
                 GetByField("GetE_CustomerInfoEntityByLoginName", item);
             }
         }

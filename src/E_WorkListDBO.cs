@@ -22,13 +22,13 @@ namespace BelriFen.Obrenix.BusinessImplement
         }
 
         /// <summary>
-        /// With no WorkID (nor EntityID) set, the record is looked up through the "GetE_WorkListEntityByCID"
+        /// With no WorkID set, the record is looked up through the "GetE_WorkListEntityByCID"
         /// procedure by field instead of by key; with a WorkID, the key lookup of the base class is
         /// used.
         /// </summary>
         public override void GetE_WorkListEntity(E_WorkListEntity item)
         {
-            if (item.WorkID == null && item.EntityID == null)
+            if (item.WorkID == null)
                 base.GetByField("GetE_WorkListEntityByCID", item);
             else
                 base.GetE_WorkListEntity(item);

@@ -76,7 +76,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             Assert.Equal(new[] { first.AdsID, second.AdsID }, ids);
 
             service.RemoveA_AdsInfoEntityByID(second.AdsID.ToString());
-            Assert.Null(service.GetA_AdsInfoEntityByID(second.AdsID.ToString()).AdsID);
+            Assert.Null(service.GetA_AdsInfoEntityByID(second.AdsID.ToString()).AdsName);
             Assert.DoesNotContain(second.AdsID, service.GetA_AdsInfoCollection(Unique.None()).Select(a => a.AdsID));
         }
 
@@ -142,7 +142,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             Assert.Equal(new[] { first.PositionID, second.PositionID }, ids);
 
             service.RemoveA_AdsPositionEntityByID(second.PositionID.ToString());
-            Assert.Null(service.GetA_AdsPositionEntityByID(second.PositionID.ToString()).PositionID);
+            Assert.Null(service.GetA_AdsPositionEntityByID(second.PositionID.ToString()).PositionCode);
             Assert.DoesNotContain(second.PositionID, service.GetA_AdsPositionCollection(Unique.None()).Select(p => p.PositionID));
         }
 
@@ -181,7 +181,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             Assert.Equal(new[] { first.ApplyID, second.ApplyID }, ids);
 
             service.RemoveA_ApplyInfoEntityByID(second.ApplyID.ToString());
-            Assert.Null(service.GetA_ApplyInfoEntityByID(second.ApplyID.ToString()).ApplyID);
+            Assert.Null(service.GetA_ApplyInfoEntityByID(second.ApplyID.ToString()).ApplyCompany);
             Assert.DoesNotContain(second.ApplyID, service.GetA_ApplyInfoCollection(Unique.None()).Select(a => a.ApplyID));
         }
 
@@ -220,7 +220,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             Assert.Equal(new[] { "J1", "J2" }, service.GetA_JoinActivityCollection(Unique.None()).Where(j => j.AdsID == ads).Select(j => j.JoinCode));
 
             service.RemoveA_JoinActivityEntityByID(second.JoinID.ToString());
-            Assert.Null(service.GetA_JoinActivityEntityByID(second.JoinID.ToString()).JoinID);
+            Assert.Null(service.GetA_JoinActivityEntityByID(second.JoinID.ToString()).AdsID);
             Assert.Equal(new[] { "J1" }, service.GetA_JoinActivityCollection(Unique.None()).Where(j => j.AdsID == ads).Select(j => j.JoinCode));
         }
     }
@@ -247,7 +247,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             Assert.Equal(new[] { first.ActivityID, second.ActivityID }, ids);
 
             service.RemoveB_ActivityInfoEntityByID(second.ActivityID.ToString());
-            Assert.Null(service.GetB_ActivityInfoEntityByID(second.ActivityID.ToString()).ActivityID);
+            Assert.Null(service.GetB_ActivityInfoEntityByID(second.ActivityID.ToString()).ActivityCode);
             Assert.DoesNotContain(second.ActivityID, service.GetB_ActivityInfoCollection(Unique.None()).Select(a => a.ActivityID));
         }
 
@@ -268,7 +268,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             Assert.Equal(new[] { "D1", "D2" }, service.GetB_ActivityDetailInfoCollection(Unique.None()).Where(d => d.ActivityID == activity).Select(d => d.DetailCode));
 
             service.RemoveB_ActivityDetailInfoEntityByID(second.DetailID.ToString());
-            Assert.Null(service.GetB_ActivityDetailInfoEntityByID(second.DetailID.ToString()).DetailID);
+            Assert.Null(service.GetB_ActivityDetailInfoEntityByID(second.DetailID.ToString()).ActivityID);
             Assert.Equal(new[] { "D1" }, service.GetB_ActivityDetailInfoCollection(Unique.None()).Where(d => d.ActivityID == activity).Select(d => d.DetailCode));
         }
 
@@ -289,7 +289,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             Assert.Equal(new[] { "S1", "S2" }, service.GetB_ActivityScopeCollection(Unique.None()).Where(s => s.ActivityID == activity).Select(s => s.ScopeCode));
 
             service.RemoveB_ActivityScopeEntityByID(second.ScopeID.ToString());
-            Assert.Null(service.GetB_ActivityScopeEntityByID(second.ScopeID.ToString()).ScopeID);
+            Assert.Null(service.GetB_ActivityScopeEntityByID(second.ScopeID.ToString()).ActivityID);
             Assert.Equal(new[] { "S1" }, service.GetB_ActivityScopeCollection(Unique.None()).Where(s => s.ActivityID == activity).Select(s => s.ScopeCode));
         }
     }
@@ -316,7 +316,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             Assert.Equal(new[] { first.BonusID, second.BonusID }, ids);
 
             service.RemoveB_BonusListEntityByID(second.BonusID.ToString());
-            Assert.Null(service.GetB_BonusListEntityByID(second.BonusID.ToString()).BonusID);
+            Assert.Null(service.GetB_BonusListEntityByID(second.BonusID.ToString()).BonusCode);
             Assert.DoesNotContain(second.BonusID, service.GetB_BonusListCollection(Unique.None()).Select(b => b.BonusID));
         }
 
@@ -400,7 +400,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             Assert.Equal(new[] { first.SettingID, second.SettingID }, ids);
 
             service.RemoveB_BonusSettingEntityByID(second.SettingID.ToString());
-            Assert.Null(service.GetB_BonusSettingEntityByID(second.SettingID.ToString()).SettingID);
+            Assert.Null(service.GetB_BonusSettingEntityByID(second.SettingID.ToString()).SettingCode);
             Assert.DoesNotContain(second.SettingID, service.GetB_BonusSettingCollection(Unique.None()).Select(s => s.SettingID));
         }
 
@@ -466,7 +466,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             Assert.Equal(new[] { "C1", "C2" }, service.GetC_BaseCatalogCollection(Unique.None()).Where(c => c.ParentID == parent).Select(c => c.CatalogCode));
 
             service.RemoveC_BaseCatalogEntityByID(second.CatalogID.ToString());
-            Assert.Null(service.GetC_BaseCatalogEntityByID(second.CatalogID.ToString()).CatalogID);
+            Assert.Null(service.GetC_BaseCatalogEntityByID(second.CatalogID.ToString()).ParentID);
             Assert.Equal(new[] { "C1" }, service.GetC_BaseCatalogCollection(Unique.None()).Where(c => c.ParentID == parent).Select(c => c.CatalogCode));
         }
 
@@ -487,7 +487,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             Assert.Equal(new[] { "I1", "I2" }, service.GetC_BaseInfoCollection(Unique.None()).Where(i => i.CatalogID == catalog).Select(i => i.InfoCode));
 
             service.RemoveC_BaseInfoEntityByID(second.InfoID.ToString());
-            Assert.Null(service.GetC_BaseInfoEntityByID(second.InfoID.ToString()).InfoID);
+            Assert.Null(service.GetC_BaseInfoEntityByID(second.InfoID.ToString()).CatalogID);
             Assert.Equal(new[] { "I1" }, service.GetC_BaseInfoCollection(Unique.None()).Where(i => i.CatalogID == catalog).Select(i => i.InfoCode));
         }
 
@@ -509,7 +509,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             Assert.Equal(new[] { "CN", "FR" }, service.GetC_CountryInfoCollection(Unique.None()).Where(c => c.CountryName == name).Select(c => c.TwoLetterISOCode));
 
             service.RemoveC_CountryInfoEntityByID(second.CountryID.ToString());
-            Assert.Null(service.GetC_CountryInfoEntityByID(second.CountryID.ToString()).CountryID);
+            Assert.Null(service.GetC_CountryInfoEntityByID(second.CountryID.ToString()).CountryName);
             Assert.Equal(new[] { "CN" }, service.GetC_CountryInfoCollection(Unique.None()).Where(c => c.CountryName == name).Select(c => c.TwoLetterISOCode));
         }
 
@@ -530,7 +530,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             Assert.Equal(new[] { "D1", "D2" }, service.GetC_DictionaryCatalogCollection(Unique.None()).Where(c => c.ParentID == parent).Select(c => c.CatalogCode));
 
             service.RemoveC_DictionaryCatalogEntityByID(second.CatalogID.ToString());
-            Assert.Null(service.GetC_DictionaryCatalogEntityByID(second.CatalogID.ToString()).CatalogID);
+            Assert.Null(service.GetC_DictionaryCatalogEntityByID(second.CatalogID.ToString()).ParentID);
             Assert.Equal(new[] { "D1" }, service.GetC_DictionaryCatalogCollection(Unique.None()).Where(c => c.ParentID == parent).Select(c => c.CatalogCode));
         }
 
@@ -551,7 +551,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             Assert.Equal(new[] { "M", "KG" }, service.GetC_DictionaryInfoCollection(Unique.None()).Where(d => d.CatalogID == catalog).Select(d => d.DictionaryCode));
 
             service.RemoveC_DictionaryInfoEntityByID(second.DictionaryID.ToString());
-            Assert.Null(service.GetC_DictionaryInfoEntityByID(second.DictionaryID.ToString()).DictionaryID);
+            Assert.Null(service.GetC_DictionaryInfoEntityByID(second.DictionaryID.ToString()).CatalogID);
             Assert.Equal(new[] { "M" }, service.GetC_DictionaryInfoCollection(Unique.None()).Where(d => d.CatalogID == catalog).Select(d => d.DictionaryCode));
         }
 
@@ -573,7 +573,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             Assert.Equal(new[] { "L1", "L2" }, service.GetC_LogInfoCollection(Unique.None()).Where(l => l.UserID == user).Select(l => l.Code));
 
             service.RemoveC_LogInfoEntityByID(second.LogID.ToString());
-            Assert.Null(service.GetC_LogInfoEntityByID(second.LogID.ToString()).LogID);
+            Assert.Null(service.GetC_LogInfoEntityByID(second.LogID.ToString()).UserID);
             Assert.Equal(new[] { "L1" }, service.GetC_LogInfoCollection(Unique.None()).Where(l => l.UserID == user).Select(l => l.Code));
         }
 
@@ -594,7 +594,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             Assert.Equal(new[] { "LT1", "LT2" }, service.GetC_LogTypeInfoCollection(Unique.None()).Where(l => l.Keyword == keyword).Select(l => l.Code));
 
             service.RemoveC_LogTypeInfoEntityByID(second.LogTypeID.ToString());
-            Assert.Null(service.GetC_LogTypeInfoEntityByID(second.LogTypeID.ToString()).LogTypeID);
+            Assert.Null(service.GetC_LogTypeInfoEntityByID(second.LogTypeID.ToString()).Keyword);
             Assert.Equal(new[] { "LT1" }, service.GetC_LogTypeInfoCollection(Unique.None()).Where(l => l.Keyword == keyword).Select(l => l.Code));
         }
 
@@ -616,7 +616,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             Assert.Equal(new[] { "ALI", "BANK" }, service.GetC_PaymentMethodInfoCollection(Unique.None()).Where(p => p.Keyword == keyword).Select(p => p.PaymentMethodCode));
 
             service.RemoveC_PaymentMethodInfoEntityByID(second.PaymentMethodID.ToString());
-            Assert.Null(service.GetC_PaymentMethodInfoEntityByID(second.PaymentMethodID.ToString()).PaymentMethodID);
+            Assert.Null(service.GetC_PaymentMethodInfoEntityByID(second.PaymentMethodID.ToString()).Keyword);
             Assert.Equal(new[] { "ALI" }, service.GetC_PaymentMethodInfoCollection(Unique.None()).Where(p => p.Keyword == keyword).Select(p => p.PaymentMethodCode));
         }
 
@@ -637,7 +637,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             Assert.Equal(new[] { "ZJ", "JS" }, service.GetC_StateProvinceInfoCollection(Unique.None()).Where(p => p.CountryID == country).Select(p => p.Code));
 
             service.RemoveC_StateProvinceInfoEntityByID(second.ProvinceID.ToString());
-            Assert.Null(service.GetC_StateProvinceInfoEntityByID(second.ProvinceID.ToString()).ProvinceID);
+            Assert.Null(service.GetC_StateProvinceInfoEntityByID(second.ProvinceID.ToString()).CountryID);
             Assert.Equal(new[] { "ZJ" }, service.GetC_StateProvinceInfoCollection(Unique.None()).Where(p => p.CountryID == country).Select(p => p.Code));
         }
     }

@@ -55,7 +55,7 @@ namespace BelriFen.Obrenix.Tests.Projects
             Assert.Contains(service.GetD_ProjectChangeInfoCollection(new Dictionary<string, object>()), c => c.ChangeID == second.ChangeID);
 
             service.RemoveD_ProjectChangeInfoEntityByID(second.ChangeID.ToString());
-            Assert.Null(service.GetD_ProjectChangeInfoEntityByID(second.ChangeID.ToString()).ChangeID);
+            Assert.Null(service.GetD_ProjectChangeInfoEntityByID(second.ChangeID.ToString()).ProjectID);
             Assert.Equal(new[] { first.ChangeID }, service.GetD_ProjectChangeInfoCollection(Unique.Args("ProjectID", project)).Select(c => c.ChangeID));
         }
     }
@@ -90,7 +90,7 @@ namespace BelriFen.Obrenix.Tests.Projects
             Assert.Equal(new[] { second.CommentID }, service.GetD_ProjectCommentCollection(Unique.Args("ParentID", first.CommentID)).Select(c => c.CommentID));
 
             service.RemoveD_ProjectCommentEntityByID(second.CommentID.ToString());
-            Assert.Null(service.GetD_ProjectCommentEntityByID(second.CommentID.ToString()).CommentID);
+            Assert.Null(service.GetD_ProjectCommentEntityByID(second.CommentID.ToString()).WorksID);
             Assert.Equal(new[] { first.CommentID }, service.GetD_ProjectCommentCollection(Unique.Args("WorksID", works)).Select(c => c.CommentID));
         }
     }
@@ -117,7 +117,7 @@ namespace BelriFen.Obrenix.Tests.Projects
             Assert.Contains(service.GetD_ProjectCommentHistoryCollection(new Dictionary<string, object>()), h => h.HistoryID == first.HistoryID);
 
             service.RemoveD_ProjectCommentHistoryEntityByID(second.HistoryID.ToString());
-            Assert.Null(service.GetD_ProjectCommentHistoryEntityByID(second.HistoryID.ToString()).HistoryID);
+            Assert.Null(service.GetD_ProjectCommentHistoryEntityByID(second.HistoryID.ToString()).CommentID);
             Assert.Equal(new[] { first.HistoryID }, service.GetD_ProjectCommentHistoryCollection(Unique.Args("CommentID", comment)).Select(h => h.HistoryID));
         }
     }
@@ -144,7 +144,7 @@ namespace BelriFen.Obrenix.Tests.Projects
             Assert.Contains(service.GetD_ProjectDeliverInfoCollection(new Dictionary<string, object>()), d => d.DeliverID == second.DeliverID);
 
             service.RemoveD_ProjectDeliverInfoEntityByID(second.DeliverID.ToString());
-            Assert.Null(service.GetD_ProjectDeliverInfoEntityByID(second.DeliverID.ToString()).DeliverID);
+            Assert.Null(service.GetD_ProjectDeliverInfoEntityByID(second.DeliverID.ToString()).ProjectID);
             Assert.Equal(new[] { "D1" }, service.GetD_ProjectDeliverInfoCollection(Unique.Args("ProjectID", project)).Select(d => d.DeliverCode));
         }
     }
@@ -175,7 +175,7 @@ namespace BelriFen.Obrenix.Tests.Projects
             Assert.Contains(service.GetD_ProjectEvaluationCollection(new Dictionary<string, object>()), e => e.EvaluationID == second.EvaluationID);
 
             service.RemoveD_ProjectEvaluationEntityByID(second.EvaluationID.ToString());
-            Assert.Null(service.GetD_ProjectEvaluationEntityByID(second.EvaluationID.ToString()).EvaluationID);
+            Assert.Null(service.GetD_ProjectEvaluationEntityByID(second.EvaluationID.ToString()).ProjectID);
             Assert.Equal(new[] { first.EvaluationID }, service.GetD_ProjectEvaluationCollection(Unique.Args("ProjectID", project)).Select(e => e.EvaluationID));
         }
     }
@@ -202,7 +202,7 @@ namespace BelriFen.Obrenix.Tests.Projects
             Assert.Contains(service.GetD_ProjectImageCatalogCollection(new Dictionary<string, object>()), c => c.CatalogID == second.CatalogID);
 
             service.RemoveD_ProjectImageCatalogEntityByID(second.CatalogID.ToString());
-            Assert.Null(service.GetD_ProjectImageCatalogEntityByID(second.CatalogID.ToString()).CatalogID);
+            Assert.Null(service.GetD_ProjectImageCatalogEntityByID(second.CatalogID.ToString()).ParentID);
             Assert.Equal(new[] { "Lounge" }, service.GetD_ProjectImageCatalogCollection(Unique.Args("ParentID", parent)).Select(c => c.CatalogName));
         }
 
@@ -250,7 +250,7 @@ namespace BelriFen.Obrenix.Tests.Projects
             Assert.Equal(new[] { first.CheckID }, service.GetD_ProjectImageCheckCollection(Unique.Args("ImageID", image)).Select(c => c.CheckID));
 
             service.RemoveD_ProjectImageCheckEntityByID(second.CheckID.ToString());
-            Assert.Null(service.GetD_ProjectImageCheckEntityByID(second.CheckID.ToString()).CheckID);
+            Assert.Null(service.GetD_ProjectImageCheckEntityByID(second.CheckID.ToString()).ImageID);
             Assert.Equal(new[] { first.CheckID }, service.GetD_ProjectImageCheckCollection(Unique.Args("OrderID", order)).Select(c => c.CheckID));
         }
     }
@@ -294,7 +294,7 @@ namespace BelriFen.Obrenix.Tests.Projects
             Assert.Contains(service.GetD_ProjectImageInfoCollection(new Dictionary<string, object>()), i => i.ImageID == second.ImageID);
 
             service.RemoveD_ProjectImageInfoEntityByID(second.ImageID.ToString());
-            Assert.Null(service.GetD_ProjectImageInfoEntityByID(second.ImageID.ToString()).ImageID);
+            Assert.Null(service.GetD_ProjectImageInfoEntityByID(second.ImageID.ToString()).OrderID);
             Assert.Equal(new[] { first.ImageID }, service.GetD_ProjectImageInfoCollection(Unique.Args("OrderID", order)).Select(i => i.ImageID));
         }
 
@@ -378,7 +378,7 @@ namespace BelriFen.Obrenix.Tests.Projects
             Assert.Contains(service.GetD_ProjectImageOpinionCollection(new Dictionary<string, object>()), o => o.OpinionID == second.OpinionID);
 
             service.RemoveD_ProjectImageOpinionEntityByID(second.OpinionID.ToString());
-            Assert.Null(service.GetD_ProjectImageOpinionEntityByID(second.OpinionID.ToString()).OpinionID);
+            Assert.Null(service.GetD_ProjectImageOpinionEntityByID(second.OpinionID.ToString()).ImageID);
             Assert.Equal(new[] { "Light" }, service.GetD_ProjectImageOpinionCollection(Unique.Args("ImageID", image)).Select(o => o.OpinionTitle));
         }
 
@@ -425,7 +425,7 @@ namespace BelriFen.Obrenix.Tests.Projects
             Assert.Contains(service.GetD_ProjectInfoCollection(new Dictionary<string, object>()), p => p.ProjectID == second.ProjectID);
 
             service.RemoveD_ProjectInfoEntityByID(second.ProjectID.ToString());
-            Assert.Null(service.GetD_ProjectInfoEntityByID(second.ProjectID.ToString()).ProjectID);
+            Assert.Null(service.GetD_ProjectInfoEntityByID(second.ProjectID.ToString()).CreatorID);
             Assert.Equal(new[] { "Villa B" }, service.GetD_ProjectInfoCollection(Unique.Args("CreatorID", creator)).Select(p => p.ProjectName));
         }
 

@@ -57,7 +57,7 @@ namespace BelriFen.Obrenix.Tests.Works
             Assert.Contains(second.BrowseID, ids);
 
             service.RemoveD_BrowseInfoEntityByID(second.BrowseID.ToString());
-            Assert.Null(service.GetD_BrowseInfoEntityByID(second.BrowseID.ToString()).BrowseID);
+            Assert.Null(service.GetD_BrowseInfoEntityByID(second.BrowseID.ToString()).BrowseCode);
             Assert.DoesNotContain(second.BrowseID, service.GetD_BrowseInfoCollection(new Dictionary<string, object>()).Select(b => b.BrowseID));
         }
     }
@@ -113,7 +113,7 @@ namespace BelriFen.Obrenix.Tests.Works
             Assert.Contains(child.CatalogID, ids);
 
             service.RemoveD_CatalogInfoEntityByID(child.CatalogID.ToString());
-            Assert.Null(service.GetD_CatalogInfoEntityByID(child.CatalogID.ToString()).CatalogID);
+            Assert.Null(service.GetD_CatalogInfoEntityByID(child.CatalogID.ToString()).MenuName);
             Assert.Equal(root.CatalogID, service.GetD_CatalogInfoEntityByID(root.CatalogID.ToString()).CatalogID);
         }
 
@@ -179,7 +179,7 @@ namespace BelriFen.Obrenix.Tests.Works
             Assert.Equal(new long?[] { 7, 8 }, mine.Select(c => c.WorksID));
 
             service.RemoveD_CollectInfoEntityByID(second.CollectID.ToString());
-            Assert.Null(service.GetD_CollectInfoEntityByID(second.CollectID.ToString()).CollectID);
+            Assert.Null(service.GetD_CollectInfoEntityByID(second.CollectID.ToString()).CollectCode);
             Assert.DoesNotContain(service.GetD_CollectInfoCollection(new Dictionary<string, object>()), c => c.CollectID == second.CollectID);
         }
     }
@@ -229,7 +229,7 @@ namespace BelriFen.Obrenix.Tests.Works
             Assert.Contains(second.DetailID, ids);
 
             service.RemoveD_WorksDetaiInfoEntityByID(second.DetailID.ToString());
-            Assert.Null(Get(second.DetailID).DetailID);
+            Assert.Null(Get(second.DetailID).WorksID);
             Assert.DoesNotContain(second.DetailID, Ids(service.GetD_WorksDetaiInfoCollection(new Dictionary<string, object>())));
         }
 
@@ -351,7 +351,7 @@ namespace BelriFen.Obrenix.Tests.Works
             Assert.Equal(new long?[] { 2, 3 }, deals.Select(d => d.AfterStatus));
 
             service.RemoveD_WorksDetailDealInfoEntityByID(second.DealID.ToString());
-            Assert.Null(service.GetD_WorksDetailDealInfoEntityByID(second.DealID.ToString()).DealID);
+            Assert.Null(service.GetD_WorksDetailDealInfoEntityByID(second.DealID.ToString()).DetailID);
             Assert.DoesNotContain(service.GetD_WorksDetailDealInfoCollection(new Dictionary<string, object>()), d => d.DealID == second.DealID);
         }
     }
@@ -400,7 +400,7 @@ namespace BelriFen.Obrenix.Tests.Works
             Assert.Equal(new[] { first.WorksID, second.WorksID }, mine.Select(w => w.WorksID));
 
             service.RemoveD_WorksInfoEntityByID(second.WorksID.ToString());
-            Assert.Null(Get(second.WorksID).WorksID);
+            Assert.Null(Get(second.WorksID).CustomerID);
             Assert.DoesNotContain(service.GetD_WorksInfoCollection(new Dictionary<string, object>()), w => w.WorksID == second.WorksID);
         }
 
@@ -528,7 +528,7 @@ namespace BelriFen.Obrenix.Tests.Works
             Assert.Equal(new[] { first.RuleID }, service.GetD_WorksPriceRuleCollection(Unique.Args("CatalogID", catalog, "IsEnable", true)).Select(r => r.RuleID));
 
             service.RemoveD_WorksPriceRuleEntityByID(second.RuleID.ToString());
-            Assert.Null(service.GetD_WorksPriceRuleEntityByID(second.RuleID.ToString()).RuleID);
+            Assert.Null(service.GetD_WorksPriceRuleEntityByID(second.RuleID.ToString()).CatalogID);
             Assert.Equal(new[] { first.RuleID }, service.GetD_WorksPriceRuleCollection(Unique.Args("CatalogID", catalog)).Select(r => r.RuleID));
         }
     }

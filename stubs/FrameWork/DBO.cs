@@ -145,6 +145,7 @@ namespace BelriFen.FrameWork.DAService
             MySqlTransaction transaction = dac.Scope == null ? null : dac.Scope.Transaction;
             List<Dictionary<string, object>> rows = new List<Dictionary<string, object>>();
             using (MySqlCommand command = new MySqlCommand(spName, dac.Open(), transaction))
+            try
             {
                 command.CommandType = CommandType.StoredProcedure;
                 foreach (var param in Parameters(command.Connection, transaction, spName))
@@ -187,6 +188,13 @@ namespace BelriFen.FrameWork.DAService
                         Fill(new[] { new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { { param.ParameterName, param.Value } } }, entity,
                             SqlDBMapping.Where(slot => slot != null).SelectMany(slot => slot).Select(m => new DBMapping(Bare(m.Column), m.Property, DbType.Object, 0)));
                     }
+                }
+            }
+            finally
+            {
+                if (transaction == null)
+                {
+                    dac.conn.Close();
                 }
             }
             return rows;

@@ -40,7 +40,8 @@ namespace BelriFen.FrameWork.DAService
 
     /// <summary>
     /// A unit of work: a real transaction on the DataAccess's connection. Complete() commits;
-    /// Dispose() without Complete() rolls back. Both clear dac.Scope.
+    /// Dispose() without Complete() rolls back. Both clear dac.Scope and hand the connection back
+    /// to the pool.
     /// </summary>
     public class CommonScope : IDisposable
     {
@@ -76,6 +77,7 @@ namespace BelriFen.FrameWork.DAService
         {
             Transaction.Dispose();
             Transaction = null;
+            dac.conn.Close();
             if (dac.Scope == this)
             {
                 dac.Scope = null;
