@@ -9,43 +9,6 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
     using Xunit;
 
     /// <summary>Unique values, so that tests running in parallel on one database do not meet.</summary>
-    internal static class Unique
-    {
-        public static long Id()
-        {
-            return BitConverter.ToInt64(Guid.NewGuid().ToByteArray(), 0) & 0xFFFFFFFFFFFFL;
-        }
-
-        public static string Code()
-        {
-            return "T" + Guid.NewGuid().ToString("N").Substring(0, 20);
-        }
-
-        public static Dictionary<string, object> None()
-        {
-            return new Dictionary<string, object>();
-        }
-
-        /// <summary>The args of a paged listing: page, size, the count slots the DBO moves out, and filters.</summary>
-        public static Dictionary<string, object> Page(int index, int size, params KeyValuePair<string, object>[] filters)
-        {
-            Dictionary<string, object> args = new Dictionary<string, object>
-            {
-                { "PageIndex", index }, { "PageSize", size }, { "RecordCount", 0 }, { "PageCount", 0 },
-            };
-            foreach (var filter in filters)
-            {
-                args[filter.Key] = filter.Value;
-            }
-            return args;
-        }
-
-        public static KeyValuePair<string, object> Arg(string key, object value)
-        {
-            return new KeyValuePair<string, object>(key, value);
-        }
-    }
-
     public class AdsTests
     {
         [Fact]
@@ -88,7 +51,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             List<long?> ids = Enumerable.Range(1, 3)
                 .Select(i => service.InsertA_AdsInfoEntity(new A_AdsInfoEntity { AdsName = "Ad " + i, PositionID = position }).AdsID).ToList();
 
-            List<A_AdsInfoEntity> page = service.GetA_AdsInfoCollection(Unique.Page(2, 2, Unique.Arg("PositionID", position)));
+            List<A_AdsInfoEntity> page = service.GetA_AdsInfoCollection(Unique.Page(2, 2, "PositionID", position));
 
             // Newest first: page 2 of size 2 holds the oldest ad, then the count entry.
             Assert.Equal(2, page.Count);
@@ -109,7 +72,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             long? newer = service.InsertA_AdsInfoEntity(new A_AdsInfoEntity { AdsName = "N", PositionID = position }).AdsID;
             service.InsertA_AdsInfoEntity(new A_AdsInfoEntity { AdsName = "Elsewhere", PositionID = Unique.Id() });
 
-            List<A_AdsInfoEntity> page = service.GetA_AdsInfoCollection(Unique.Page(1, 10, Unique.Arg("PositionInfo", info)));
+            List<A_AdsInfoEntity> page = service.GetA_AdsInfoCollection(Unique.Page(1, 10, "PositionInfo", info));
 
             Assert.Equal(new[] { recommended, newer, older, null }, page.Select(a => a.AdsID));
             Assert.Equal("3", page.Last().Remark);
@@ -154,7 +117,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             List<long?> ids = Enumerable.Range(1, 3)
                 .Select(i => service.InsertA_AdsPositionEntity(new A_AdsPositionEntity { PositionType = type, PositionCode = "P" + i }).PositionID).ToList();
 
-            List<A_AdsPositionEntity> page = service.GetA_AdsPositionCollection(Unique.Page(1, 2, Unique.Arg("PositionType", type)));
+            List<A_AdsPositionEntity> page = service.GetA_AdsPositionCollection(Unique.Page(1, 2, "PositionType", type));
 
             Assert.Equal(new[] { ids[2], ids[1], null }, page.Select(p => p.PositionID));
             Assert.Equal("3", page[2].Remark);
@@ -194,7 +157,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
                 .Select(i => service.InsertA_ApplyInfoEntity(new A_ApplyInfoEntity { PositionID = position, ApplayStatus = i % 2 }).ApplyID).ToList();
 
             List<A_ApplyInfoEntity> page = service.GetA_ApplyInfoCollection(
-                Unique.Page(1, 10, Unique.Arg("PositionID", position), Unique.Arg("ApplayStatus", 1)));
+                Unique.Page(1, 10, "PositionID", position, "ApplayStatus", 1));
 
             Assert.Equal(new[] { ids[2], ids[0], null }, page.Select(a => a.ApplyID));
             Assert.Equal("2", page[2].Remark);
@@ -338,7 +301,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             List<long?> ids = AddRecords(service, customer, code);
             service.InsertB_BonusListEntity(new B_BonusListEntity { CustomerID = customer, BonusCode = "other", ChangeBonus = 1000 });
 
-            Dictionary<string, object> args = Unique.Page(1, 2, Unique.Arg("CustomerID", customer), Unique.Arg("ChangeCode", code));
+            Dictionary<string, object> args = Unique.Page(1, 2, "CustomerID", customer, "ChangeCode", code);
             args.Add("ShouRu", 0);
             args.Add("ZhiChu", 0);
             List<B_BonusListEntity> page = service.GetB_BonusListCollection(args);
@@ -356,7 +319,7 @@ namespace BelriFen.Obrenix.Tests.AdsAndBase
             List<long?> ids = AddRecords(service, customer, Unique.Code());
 
             List<B_BonusListEntity> page = service.GetB_BonusListCollection(
-                Unique.Page(1, 10, Unique.Arg("CustomerID", customer), Unique.Arg("ChangeType", 1)));
+                Unique.Page(1, 10, "CustomerID", customer, "ChangeType", 1));
 
             Assert.Equal(new[] { ids[2], ids[0], null }, page.Select(b => b.BonusID));
             Assert.Equal("2", page[2].Remark);

@@ -8,35 +8,6 @@ namespace BelriFen.Obrenix.Tests.Customers
     using BelriFen.Obrenix.BusinessImplement;
     using Xunit;
 
-    internal static class Unique
-    {
-        private static readonly Random Random = new Random(Guid.NewGuid().GetHashCode());
-
-        /// <summary>A large random number, used as a foreign key or type no other test uses.</summary>
-        public static long Id()
-        {
-            lock (Random)
-            {
-                return 1000000000L + (long)(Random.NextDouble() * 1000000000000L);
-            }
-        }
-
-        public static string Code()
-        {
-            return Guid.NewGuid().ToString("N");
-        }
-
-        public static Dictionary<string, object> Args(params object[] pairs)
-        {
-            Dictionary<string, object> args = new Dictionary<string, object>();
-            for (int i = 0; i < pairs.Length; i += 2)
-            {
-                args.Add((string)pairs[i], pairs[i + 1]);
-            }
-            return args;
-        }
-    }
-
     public class E_CustomerInfoServiceTests
     {
         private readonly E_CustomerInfoService service = new E_CustomerInfoService(new DataAccess());

@@ -8,38 +8,9 @@ namespace BelriFen.Obrenix.Tests.Finance
     using BelriFen.Obrenix.BusinessImplement;
     using Xunit;
 
-    internal static class Unique
+    internal static class Sample
     {
-        private static readonly Random Random = new Random();
-
-        public static long ID()
-        {
-            lock (Random)
-            {
-                return 1000000000L + (long)(Random.NextDouble() * 1000000000000L);
-            }
-        }
-
-        public static string Code()
-        {
-            return "F" + Guid.NewGuid().ToString("N").Substring(0, 20);
-        }
-
         public static readonly DateTime When = new DateTime(2024, 5, 6, 7, 8, 9);
-
-        /// <summary>The args of a paged listing, with the count entries the DBO moves to its ref dictionary.</summary>
-        public static Dictionary<string, object> Page(int index, int size, params object[] filters)
-        {
-            Dictionary<string, object> args = new Dictionary<string, object>
-            {
-                { "PageIndex", index }, { "PageSize", size }, { "RecordCount", 0 }, { "PageCount", 0 },
-            };
-            for (int i = 0; i < filters.Length; i += 2)
-            {
-                args.Add((string)filters[i], filters[i + 1]);
-            }
-            return args;
-        }
     }
 
     public class AccountInfoTests
@@ -48,11 +19,11 @@ namespace BelriFen.Obrenix.Tests.Finance
         public void AddsFetchesChangesListsAndRemovesAccounts()
         {
             F_AccountInfoService service = new F_AccountInfoService(new DataAccess());
-            long customer = Unique.ID();
+            long customer = Unique.Id();
             F_AccountInfoEntity first = service.InsertF_AccountInfoEntity(new F_AccountInfoEntity
             {
                 CustomerID = customer, AccountCode = Unique.Code(), RealName = "Li Lei", FundAmount = 100.5m,
-                FrozenAmont = 1.25m, CanDrawal = true, CreateTime = Unique.When,
+                FrozenAmont = 1.25m, CanDrawal = true, CreateTime = Sample.When,
             });
             F_AccountInfoEntity second = service.InsertF_AccountInfoEntity(new F_AccountInfoEntity { CustomerID = customer, RealName = "Han Meimei" });
             Assert.NotNull(first.AccountID);
@@ -62,7 +33,7 @@ namespace BelriFen.Obrenix.Tests.Finance
             Assert.Equal(100.5m, read.FundAmount);
             Assert.Equal(1.25m, read.FrozenAmont);
             Assert.True(read.CanDrawal);
-            Assert.Equal(Unique.When, read.CreateTime);
+            Assert.Equal(Sample.When, read.CreateTime);
 
             read.FundAmount = 80m;
             read.LatestChangeAmount = -20.5m;
@@ -87,7 +58,7 @@ namespace BelriFen.Obrenix.Tests.Finance
         public void AddsFetchesChangesListsAndRemovesCards()
         {
             F_CardInfoService service = new F_CardInfoService(new DataAccess());
-            long customer = Unique.ID();
+            long customer = Unique.Id();
             F_CardInfoEntity first = service.InsertF_CardInfoEntity(new F_CardInfoEntity
             {
                 CustomerID = customer, CardNo = "6222000011112222", AccountName = "Li Lei", CardStatus = 1, IsDeleted = false, SortNo = 3,
@@ -121,7 +92,7 @@ namespace BelriFen.Obrenix.Tests.Finance
         public void AddsFetchesChangesListsAndRemovesDepositDeals()
         {
             F_DepositDealInfoService service = new F_DepositDealInfoService(new DataAccess());
-            long deposit = Unique.ID();
+            long deposit = Unique.Id();
             F_DepositDealInfoEntity first = service.InsertF_DepositDealInfoEntity(new F_DepositDealInfoEntity
             {
                 DepositID = deposit, DealCode = Unique.Code(), BeforeStatus = 0, AfterStatus = 1, CreatorName = "clerk", TypeName = "check",
@@ -153,11 +124,11 @@ namespace BelriFen.Obrenix.Tests.Finance
         public void AddsFetchesChangesListsAndRemovesDeposits()
         {
             F_DepositInfoService service = new F_DepositInfoService(new DataAccess());
-            long customer = Unique.ID();
+            long customer = Unique.Id();
             F_DepositInfoEntity first = service.InsertF_DepositInfoEntity(new F_DepositInfoEntity
             {
                 CustomerID = customer, DepositCode = Unique.Code(), DepositMoney = 500m, Charge = 2.5, PresentBonus = 10,
-                RealAmount = 497.5m, DepositStatus = 0, SubmitTime = Unique.When,
+                RealAmount = 497.5m, DepositStatus = 0, SubmitTime = Sample.When,
             });
             F_DepositInfoEntity second = service.InsertF_DepositInfoEntity(new F_DepositInfoEntity { CustomerID = customer, DepositMoney = 50m });
 
@@ -165,14 +136,14 @@ namespace BelriFen.Obrenix.Tests.Finance
             Assert.Equal(500m, read.DepositMoney);
             Assert.Equal(2.5, read.Charge);
             Assert.Equal(10, read.PresentBonus);
-            Assert.Equal(Unique.When, read.SubmitTime);
+            Assert.Equal(Sample.When, read.SubmitTime);
 
             read.DepositStatus = 1;
-            read.SupplyTime = Unique.When.AddDays(1);
+            read.SupplyTime = Sample.When.AddDays(1);
             service.UpdateF_DepositInfoEntity(read);
             read = service.GetF_DepositInfoEntityByID(first.DepositID.ToString());
             Assert.Equal(1L, read.DepositStatus);
-            Assert.Equal(Unique.When.AddDays(1), read.SupplyTime);
+            Assert.Equal(Sample.When.AddDays(1), read.SupplyTime);
 
             List<long?> ids = service.GetF_DepositInfoCollection(new Dictionary<string, object>()).Select(d => d.DepositID).ToList();
             Assert.Contains(first.DepositID, ids);
@@ -190,7 +161,7 @@ namespace BelriFen.Obrenix.Tests.Finance
         public void AddsFetchesChangesListsAndRemovesChangeDetails()
         {
             F_FundChangeDetailInfoService service = new F_FundChangeDetailInfoService(new DataAccess());
-            long change = Unique.ID(), source = Unique.ID();
+            long change = Unique.Id(), source = Unique.Id();
             F_FundChangeDetailInfoEntity first = service.InsertF_FundChangeDetailInfoEntity(new F_FundChangeDetailInfoEntity
             {
                 ChangeID = change, SourceCustomerID = source, ChangeAmount = 12.34m, Proportion = 0.25, DetailCode = Unique.Code(),
@@ -231,7 +202,7 @@ namespace BelriFen.Obrenix.Tests.Finance
         public void AddsFetchesChangesListsAndRemovesChanges()
         {
             F_FundChangeInfoService service = new F_FundChangeInfoService(new DataAccess());
-            long customer = Unique.ID(), source = Unique.ID();
+            long customer = Unique.Id(), source = Unique.Id();
             F_FundChangeInfoEntity first = service.InsertF_FundChangeInfoEntity(new F_FundChangeInfoEntity
             {
                 CustomerID = customer, SourceCustomerID = source, BeforeAmount = 10m, ChangeAmount = 5m, AfterAmount = 15m,
@@ -264,7 +235,7 @@ namespace BelriFen.Obrenix.Tests.Finance
         public void PageIndexListsOnePageAndAppendsTheRecordCount()
         {
             F_FundChangeInfoService service = new F_FundChangeInfoService(new DataAccess());
-            long customer = Unique.ID();
+            long customer = Unique.Id();
             long?[] ids = Enumerable.Range(1, 3).Select(i => Add(service, customer, i).ChangeID).ToArray();
 
             List<F_FundChangeInfoEntity> page = service.GetF_FundChangeInfoCollection(Unique.Page(2, 2, "CustomerID", customer));
@@ -278,7 +249,7 @@ namespace BelriFen.Obrenix.Tests.Finance
         public void ChangeCodeListsMatchingChangesWithCountIncomeAndExpense()
         {
             F_FundChangeInfoService service = new F_FundChangeInfoService(new DataAccess());
-            long customer = Unique.ID();
+            long customer = Unique.Id();
             string code = Unique.Code();
             Add(service, customer, 50m, code + "-1");
             Add(service, customer, -20m, code + "-2");
@@ -301,10 +272,10 @@ namespace BelriFen.Obrenix.Tests.Finance
         public void AddsFetchesChangesListsAndRemovesPayments()
         {
             F_FundPaymentInfoService service = new F_FundPaymentInfoService(new DataAccess());
-            long customer = Unique.ID();
+            long customer = Unique.Id();
             F_FundPaymentInfoEntity first = service.InsertF_FundPaymentInfoEntity(new F_FundPaymentInfoEntity
             {
-                CustomerID = customer, ChangeID = Unique.ID(), ChangeAmount = 66.6m, PayCode = Unique.Code(), PaymentName = "Bank", IsInitiator = true,
+                CustomerID = customer, ChangeID = Unique.Id(), ChangeAmount = 66.6m, PayCode = Unique.Code(), PaymentName = "Bank", IsInitiator = true,
             });
             F_FundPaymentInfoEntity second = service.InsertF_FundPaymentInfoEntity(new F_FundPaymentInfoEntity { CustomerID = customer, ChangeAmount = 1m });
 
@@ -381,7 +352,7 @@ namespace BelriFen.Obrenix.Tests.Finance
         public void AddsFetchesChangesListsAndRemovesPayOuts()
         {
             F_PayOutListService service = new F_PayOutListService(new DataAccess());
-            long customer = Unique.ID();
+            long customer = Unique.Id();
             F_PayOutListEntity first = Add(service, customer, 200m);
             F_PayOutListEntity second = Add(service, customer, 10m);
 
@@ -409,7 +380,7 @@ namespace BelriFen.Obrenix.Tests.Finance
         public void PageIndexListsOnePageAndAppendsTheRecordCount()
         {
             F_PayOutListService service = new F_PayOutListService(new DataAccess());
-            long customer = Unique.ID();
+            long customer = Unique.Id();
             long?[] ids = Enumerable.Range(1, 3).Select(i => Add(service, customer, i).PayID).ToArray();
 
             List<F_PayOutListEntity> page = service.GetF_PayOutListCollection(Unique.Page(1, 2, "CustomerID", customer));
@@ -421,7 +392,7 @@ namespace BelriFen.Obrenix.Tests.Finance
         public void ForPayRecordsThePaymentOnlyAndKeepsTheRemark()
         {
             F_PayOutListService service = new F_PayOutListService(new DataAccess());
-            F_PayOutListEntity payOut = Add(service, Unique.ID(), 99m);
+            F_PayOutListEntity payOut = Add(service, Unique.Id(), 99m);
 
             service.UpdateF_PayOutListEntity(new F_PayOutListEntity { PayID = payOut.PayID, PayOutStatus = 1, PaymentName = "Card", Remark = "ForPay" });
             F_PayOutListEntity read = service.GetF_PayOutListEntityByID(payOut.PayID.ToString());
@@ -446,7 +417,7 @@ namespace BelriFen.Obrenix.Tests.Finance
         public void AddsFetchesChangesListsAndRemovesRealAuths()
         {
             F_RealAuthInfoService service = new F_RealAuthInfoService(new DataAccess());
-            long customer = Unique.ID();
+            long customer = Unique.Id();
             F_RealAuthInfoEntity first = Add(service, customer);
             F_RealAuthInfoEntity second = Add(service, customer);
 
@@ -474,7 +445,7 @@ namespace BelriFen.Obrenix.Tests.Finance
         public void PageIndexListsOnePageAndAppendsTheRecordCount()
         {
             F_RealAuthInfoService service = new F_RealAuthInfoService(new DataAccess());
-            long customer = Unique.ID();
+            long customer = Unique.Id();
             long?[] ids = Enumerable.Range(1, 3).Select(i => Add(service, customer).AuthID).ToArray();
 
             List<F_RealAuthInfoEntity> page = service.GetF_RealAuthInfoCollection(Unique.Page(1, 2, "CustomerID", customer));
@@ -486,7 +457,7 @@ namespace BelriFen.Obrenix.Tests.Finance
         public void ForPayRecordsTheTestPaymentAndKeepsTheRemark()
         {
             F_RealAuthInfoService service = new F_RealAuthInfoService(new DataAccess());
-            F_RealAuthInfoEntity auth = Add(service, Unique.ID(), "kept");
+            F_RealAuthInfoEntity auth = Add(service, Unique.Id(), "kept");
 
             service.UpdateF_RealAuthInfoEntity(new F_RealAuthInfoEntity { AuthID = auth.AuthID, Amount = 0.12m, AuthStatus = 1, Remark = "ForPay" });
             F_RealAuthInfoEntity read = service.GetF_RealAuthInfoEntityByID(auth.AuthID.ToString());
@@ -500,13 +471,13 @@ namespace BelriFen.Obrenix.Tests.Finance
         public void OtherRemarkConfirmsByThePaidAmountAndKeepsTheRemark()
         {
             F_RealAuthInfoService service = new F_RealAuthInfoService(new DataAccess());
-            F_RealAuthInfoEntity auth = Add(service, Unique.ID(), "kept");
+            F_RealAuthInfoEntity auth = Add(service, Unique.Id(), "kept");
 
-            service.UpdateF_RealAuthInfoEntity(new F_RealAuthInfoEntity { AuthID = auth.AuthID, AuthStatus = 2, Retries = 1, ConfirmTime = Unique.When, Remark = "confirm" });
+            service.UpdateF_RealAuthInfoEntity(new F_RealAuthInfoEntity { AuthID = auth.AuthID, AuthStatus = 2, Retries = 1, ConfirmTime = Sample.When, Remark = "confirm" });
             F_RealAuthInfoEntity read = service.GetF_RealAuthInfoEntityByID(auth.AuthID.ToString());
             Assert.Equal(2L, read.AuthStatus);
             Assert.Equal(1, read.Retries);
-            Assert.Equal(Unique.When, read.ConfirmTime);
+            Assert.Equal(Sample.When, read.ConfirmTime);
             Assert.Equal("kept", read.Remark);
             Assert.Equal("6222", read.CardNo);
         }
@@ -518,17 +489,17 @@ namespace BelriFen.Obrenix.Tests.Finance
         public void AddsFetchesChangesListsAndRemovesViceFundHistories()
         {
             F_ViceFundHistoryInfoService service = new F_ViceFundHistoryInfoService(new DataAccess());
-            long customer = Unique.ID(), source = Unique.ID();
+            long customer = Unique.Id(), source = Unique.Id();
             F_ViceFundHistoryInfoEntity first = service.InsertF_ViceFundHistoryInfoEntity(new F_ViceFundHistoryInfoEntity
             {
                 CustomerID = customer, SourceCustomerID = source, Code = Unique.Code(), InitAmount = 20m, OnceRate = 0.5,
-                IsMutuallyExclusive = true, ExpireTme = Unique.When, ActivityName = "Spring",
+                IsMutuallyExclusive = true, ExpireTme = Sample.When, ActivityName = "Spring",
             });
             F_ViceFundHistoryInfoEntity second = service.InsertF_ViceFundHistoryInfoEntity(new F_ViceFundHistoryInfoEntity { CustomerID = customer, InitAmount = 5m });
 
             F_ViceFundHistoryInfoEntity read = service.GetF_ViceFundHistoryInfoEntityByID(first.HisID.ToString());
             Assert.Equal(source, read.SourceCustomerID);
-            Assert.Equal(Unique.When, read.ExpireTme);
+            Assert.Equal(Sample.When, read.ExpireTme);
             Assert.Equal(0.5, read.OnceRate);
             Assert.True(read.IsMutuallyExclusive);
 
@@ -555,18 +526,18 @@ namespace BelriFen.Obrenix.Tests.Finance
         public void AddsFetchesChangesListsAndRemovesViceFunds()
         {
             F_ViceFundInfoService service = new F_ViceFundInfoService(new DataAccess());
-            long customer = Unique.ID(), source = Unique.ID();
+            long customer = Unique.Id(), source = Unique.Id();
             F_ViceFundInfoEntity first = service.InsertF_ViceFundInfoEntity(new F_ViceFundInfoEntity
             {
                 CustomerID = customer, SourceCustomerID = source, Code = Unique.Code(), InitAmount = 20m, RealAmount = 18m,
-                FrozenAmount = 2m, EffectiveTime = Unique.When, UseMode = 1,
+                FrozenAmount = 2m, EffectiveTime = Sample.When, UseMode = 1,
             });
             F_ViceFundInfoEntity second = service.InsertF_ViceFundInfoEntity(new F_ViceFundInfoEntity { CustomerID = customer, InitAmount = 5m });
 
             F_ViceFundInfoEntity read = service.GetF_ViceFundInfoEntityByID(first.FundID.ToString());
             Assert.Equal(source, read.SourceCustomerID);
             Assert.Equal(18m, read.RealAmount);
-            Assert.Equal(Unique.When, read.EffectiveTime);
+            Assert.Equal(Sample.When, read.EffectiveTime);
 
             read.RealAmount = 8m;
             read.FrozenAmount = 0m;

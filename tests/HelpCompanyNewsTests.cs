@@ -8,24 +8,6 @@ namespace BelriFen.Obrenix.Tests.HelpNews
     using BelriFen.Obrenix.BusinessImplement;
     using Xunit;
 
-    internal static class Unique
-    {
-        private static readonly Random Random = new Random();
-
-        public static string Code(string prefix)
-        {
-            return prefix + Guid.NewGuid().ToString("N").Substring(0, 20);
-        }
-
-        public static long Id()
-        {
-            lock (Random)
-            {
-                return 1000000000L + (long)(Random.NextDouble() * 1000000000000L);
-            }
-        }
-    }
-
     public class H_CompanyInfoTests
     {
         [Fact]

@@ -9,25 +9,6 @@ namespace BelriFen.Obrenix.Tests.Orders
     using Xunit;
 
     /// <summary>Unique values, so that tests running side by side on one database do not meet.</summary>
-    internal static class Unique
-    {
-        public static long Id()
-        {
-            return 1000000000L + Math.Abs(BitConverter.ToInt64(Guid.NewGuid().ToByteArray(), 0) % 1000000000000L);
-        }
-
-        public static string Code()
-        {
-            return "T" + Guid.NewGuid().ToString("N").Substring(0, 20);
-        }
-
-        /// <summary>The args of a paging call: page, size, the two output keys that the DBO moves to its output set, and filters.</summary>
-        public static Dictionary<string, object> Page(int index, int size, string key, object value)
-        {
-            return new Dictionary<string, object> { { "PageIndex", index }, { "PageSize", size }, { "RecordCount", 0 }, { "PageCount", 0 }, { key, value } };
-        }
-    }
-
     public class D_AddMoneyInfoServiceTests
     {
         [Fact]

@@ -8,30 +8,6 @@ namespace BelriFen.Obrenix.Tests.Projects
     using BelriFen.Obrenix.BusinessImplement;
     using Xunit;
 
-    internal static class Unique
-    {
-        private static readonly Random Random = new Random(Guid.NewGuid().GetHashCode());
-
-        /// <summary>A large random ID, so that parallel tests never share a parent key.</summary>
-        public static long Id()
-        {
-            lock (Random)
-            {
-                return 1000000000L + (long)(Random.NextDouble() * 1000000000000L);
-            }
-        }
-
-        public static string Code()
-        {
-            return "T" + Guid.NewGuid().ToString("N").Substring(0, 20);
-        }
-
-        public static Dictionary<string, object> Args(string key, object value)
-        {
-            return new Dictionary<string, object> { { key, value } };
-        }
-    }
-
     public class ProjectChangeInfoTests
     {
         [Fact]

@@ -9,29 +9,6 @@ namespace BelriFen.Obrenix.Tests.RolesMessages
     using BelriFen.Obrenix.BusinessImplement;
     using Xunit;
 
-    internal static class Unique
-    {
-        public static long Id()
-        {
-            return BitConverter.ToInt64(Guid.NewGuid().ToByteArray(), 0) & 0x3FFFFFFFFFFFFFFF;
-        }
-
-        public static string Code()
-        {
-            return "C" + Guid.NewGuid().ToString("N").Substring(0, 20);
-        }
-
-        public static Dictionary<string, object> None()
-        {
-            return new Dictionary<string, object>();
-        }
-
-        public static Dictionary<string, object> Page(int index, int size)
-        {
-            return new Dictionary<string, object> { { "PageIndex", index }, { "PageSize", size }, { "RecordCount", 0 }, { "PageCount", 0 } };
-        }
-    }
-
     public class RoleInfoTests
     {
         [Fact]

@@ -9,26 +9,6 @@ namespace BelriFen.Obrenix.Tests.SystemUsers
     using BelriFen.Obrenix.BusinessImplement;
     using Xunit;
 
-    internal static class Args
-    {
-        internal static readonly Random Ids = new Random();
-
-        internal static Dictionary<string, object> None()
-        {
-            return new Dictionary<string, object>();
-        }
-
-        internal static Dictionary<string, object> Page(int index, int size)
-        {
-            return new Dictionary<string, object> { { "PageIndex", index }, { "PageSize", size }, { "RecordCount", 0 }, { "PageCount", 0 } };
-        }
-
-        internal static string Code()
-        {
-            return Guid.NewGuid().ToString("N");
-        }
-    }
-
     public class S_LogInfoServiceTests
     {
         private readonly S_LogInfoService service = new S_LogInfoService(new DataAccess());
@@ -37,7 +17,7 @@ namespace BelriFen.Obrenix.Tests.SystemUsers
         public void AddsFetchesChangesListsAndRemoves()
         {
             S_LogInfoEntity first = service.InsertS_LogInfoEntity(new S_LogInfoEntity { OperateDesc = "login", OperateType = 1 });
-            S_LogInfoEntity second = service.InsertS_LogInfoEntity(new S_LogInfoEntity { OperateDesc = "logout", LogCode = "L-" + Args.Code() });
+            S_LogInfoEntity second = service.InsertS_LogInfoEntity(new S_LogInfoEntity { OperateDesc = "logout", LogCode = "L-" + Unique.Code() });
             Assert.Equal("LOG" + first.LogID, first.LogCode);
 
             S_LogInfoEntity read = service.GetS_LogInfoEntityByID(first.EntityID);
@@ -46,7 +26,7 @@ namespace BelriFen.Obrenix.Tests.SystemUsers
             service.UpdateS_LogInfoEntity(read);
             Assert.Equal("login again", service.GetS_LogInfoEntityByID(first.EntityID).OperateDesc);
 
-            Assert.Contains(service.GetS_LogInfoCollection(Args.None()), l => l.LogID == second.LogID);
+            Assert.Contains(service.GetS_LogInfoCollection(Unique.None()), l => l.LogID == second.LogID);
             service.RemoveS_LogInfoEntityByID(second.EntityID);
             Assert.Null(service.GetS_LogInfoEntityByID(second.EntityID).OperateDesc);
         }
@@ -56,7 +36,7 @@ namespace BelriFen.Obrenix.Tests.SystemUsers
         {
             service.InsertS_LogInfoEntity(new S_LogInfoEntity { OperateDesc = "a" });
             service.InsertS_LogInfoEntity(new S_LogInfoEntity { OperateDesc = "b" });
-            List<S_LogInfoEntity> page = service.GetS_LogInfoCollection(Args.Page(1, 1));
+            List<S_LogInfoEntity> page = service.GetS_LogInfoCollection(Unique.Page(1, 1));
             Assert.Equal(2, page.Count);
             Assert.True(int.Parse(page[1].Remark) >= 2);
         }
@@ -78,7 +58,7 @@ namespace BelriFen.Obrenix.Tests.SystemUsers
             service.UpdateS_MenuListEntity(read);
             Assert.Equal("All orders", service.GetS_MenuListEntityByID(first.EntityID).MenuName);
 
-            Assert.Contains(service.GetS_MenuListCollection(Args.None()), m => m.MenuID == second.MenuID);
+            Assert.Contains(service.GetS_MenuListCollection(Unique.None()), m => m.MenuID == second.MenuID);
             service.RemoveS_MenuListEntityByID(second.EntityID);
             Assert.Null(service.GetS_MenuListEntityByID(second.EntityID).MenuName);
         }
@@ -120,9 +100,9 @@ namespace BelriFen.Obrenix.Tests.SystemUsers
         [Fact]
         public void ANamedRoleIsAddedWithItsMenus()
         {
-            string name = "Role " + Args.Code();
+            string name = "Role " + Unique.Code();
             service.InsertS_RoleInfoEntity(new S_RoleInfoEntity { RoleName = name, Remark = "3,7", IsEnable = true, CreatorID = 9 });
-            S_RoleInfoEntity added = service.GetS_RoleInfoCollection(Args.None()).Single(r => r.RoleName == name);
+            S_RoleInfoEntity added = service.GetS_RoleInfoCollection(Unique.None()).Single(r => r.RoleName == name);
             Assert.Equal(9, added.CreatorID);
             List<S_RolePurviewInfoEntity> menus = new S_RolePurviewInfoService(new DataAccess())
                 .GetS_RolePurviewInfoCollection(new Dictionary<string, object> { { "ID", added.RoleID } });
@@ -132,7 +112,7 @@ namespace BelriFen.Obrenix.Tests.SystemUsers
         [Fact]
         public void ARoleWithOnlyAnIDIsAddedUnderThatID()
         {
-            long id = 1000000000L + Args.Ids.Next(1000000000);
+            long id = Unique.Id();
             S_RoleInfoEntity role = service.InsertS_RoleInfoEntity(new S_RoleInfoEntity { RoleID = id });
             Assert.Equal("ROLE" + id, role.RoleCode);
             Assert.True(service.GetS_RoleInfoEntityByID(id.ToString()).IsEnable);
@@ -143,7 +123,7 @@ namespace BelriFen.Obrenix.Tests.SystemUsers
         {
             service.InsertS_RoleInfoEntity(new S_RoleInfoEntity { RoleCode = "P1" });
             service.InsertS_RoleInfoEntity(new S_RoleInfoEntity { RoleCode = "P2" });
-            List<S_RoleInfoEntity> page = service.GetS_RoleInfoCollection(Args.Page(2, 1));
+            List<S_RoleInfoEntity> page = service.GetS_RoleInfoCollection(Unique.Page(2, 1));
             Assert.Equal(2, page.Count);
             Assert.True(int.Parse(page[1].Remark) >= 2);
         }
@@ -161,7 +141,7 @@ namespace BelriFen.Obrenix.Tests.SystemUsers
         [Fact]
         public void AddsFetchesChangesListsAndRemoves()
         {
-            long role = Args.Ids.Next();
+            long role = Unique.Id();
             S_RolePurviewInfoEntity first = service.InsertS_RolePurviewInfoEntity(new S_RolePurviewInfoEntity { RoleID = role, MenuID = 1 });
             S_RolePurviewInfoEntity second = service.InsertS_RolePurviewInfoEntity(new S_RolePurviewInfoEntity { RoleID = role, MenuID = 2 });
 
@@ -171,7 +151,7 @@ namespace BelriFen.Obrenix.Tests.SystemUsers
             service.UpdateS_RolePurviewInfoEntity(read);
             Assert.Equal(5, service.GetS_RolePurviewInfoEntityByID(first.EntityID).MenuID);
 
-            Assert.Contains(service.GetS_RolePurviewInfoCollection(Args.None()), p => p.SetID == second.SetID);
+            Assert.Contains(service.GetS_RolePurviewInfoCollection(Unique.None()), p => p.SetID == second.SetID);
             service.RemoveS_RolePurviewInfoEntityByID(second.EntityID);
             Assert.Equal(new long?[] { 5 }, MenusOf(role));
         }
@@ -179,7 +159,7 @@ namespace BelriFen.Obrenix.Tests.SystemUsers
         [Fact]
         public void AMenuListReplacesTheRolesMenusAndRemovingWithoutSetIDClearsThem()
         {
-            long role = Args.Ids.Next();
+            long role = Unique.Id();
             service.InsertS_RolePurviewInfoEntity(new S_RolePurviewInfoEntity { RoleID = role, MenuID = 1 });
             service.InsertS_RolePurviewInfoEntity(new S_RolePurviewInfoEntity { RoleID = role, Remark = "2,3" });
             Assert.Equal(new long?[] { 2, 3 }, MenusOf(role));
@@ -191,7 +171,7 @@ namespace BelriFen.Obrenix.Tests.SystemUsers
         [Fact]
         public void ABadMenuListLeavesTheRolesMenusAsTheyWere()
         {
-            long role = Args.Ids.Next();
+            long role = Unique.Id();
             service.InsertS_RolePurviewInfoEntity(new S_RolePurviewInfoEntity { RoleID = role, MenuID = 1 });
             Assert.Throws<CommonException>(() => service.InsertS_RolePurviewInfoEntity(new S_RolePurviewInfoEntity { RoleID = role, Remark = "2," }));
             Assert.Equal(new long?[] { 1 }, MenusOf(role));
@@ -200,9 +180,9 @@ namespace BelriFen.Obrenix.Tests.SystemUsers
         [Fact]
         public void PagingAppendsTheRecordCount()
         {
-            service.InsertS_RolePurviewInfoEntity(new S_RolePurviewInfoEntity { RoleID = Args.Ids.Next(), MenuID = 1 });
-            service.InsertS_RolePurviewInfoEntity(new S_RolePurviewInfoEntity { RoleID = Args.Ids.Next(), MenuID = 1 });
-            List<S_RolePurviewInfoEntity> page = service.GetS_RolePurviewInfoCollection(Args.Page(1, 1));
+            service.InsertS_RolePurviewInfoEntity(new S_RolePurviewInfoEntity { RoleID = Unique.Id(), MenuID = 1 });
+            service.InsertS_RolePurviewInfoEntity(new S_RolePurviewInfoEntity { RoleID = Unique.Id(), MenuID = 1 });
+            List<S_RolePurviewInfoEntity> page = service.GetS_RolePurviewInfoCollection(Unique.Page(1, 1));
             Assert.Equal(2, page.Count);
             Assert.True(int.Parse(page[1].Remark) >= 2);
         }
@@ -215,9 +195,9 @@ namespace BelriFen.Obrenix.Tests.SystemUsers
         [Fact]
         public void AddsFetchesChangesListsAndRemoves()
         {
-            string login = "u" + Args.Code();
+            string login = "u" + Unique.Code();
             S_UserInfoEntity first = service.InsertS_UserInfoEntity(new S_UserInfoEntity { LoginName = login, UserName = "Li", Password = "p1" });
-            S_UserInfoEntity second = service.InsertS_UserInfoEntity(new S_UserInfoEntity { LoginName = "v" + Args.Code(), UserName = "Wang" });
+            S_UserInfoEntity second = service.InsertS_UserInfoEntity(new S_UserInfoEntity { LoginName = "v" + Unique.Code(), UserName = "Wang" });
             Assert.Equal("U" + first.UserID, first.UserCode);
 
             S_UserInfoEntity read = service.GetS_UserInfoEntityByID(first.EntityID);
@@ -229,7 +209,7 @@ namespace BelriFen.Obrenix.Tests.SystemUsers
             Assert.Equal("Li Lei", changed.UserName);
             Assert.Equal("p1", changed.Password);
 
-            Assert.Contains(service.GetS_UserInfoCollection(Args.None()), u => u.UserID == second.UserID);
+            Assert.Contains(service.GetS_UserInfoCollection(Unique.None()), u => u.UserID == second.UserID);
             service.RemoveS_UserInfoEntityByID(second.EntityID);
             Assert.Null(service.GetS_UserInfoEntityByID(second.EntityID).LoginName);
         }
@@ -237,7 +217,7 @@ namespace BelriFen.Obrenix.Tests.SystemUsers
         [Fact]
         public void AnUpdateWithoutLoginNameChangesOnlyThePassword()
         {
-            S_UserInfoEntity user = service.InsertS_UserInfoEntity(new S_UserInfoEntity { LoginName = "p" + Args.Code(), UserName = "Zhao", Password = "old" });
+            S_UserInfoEntity user = service.InsertS_UserInfoEntity(new S_UserInfoEntity { LoginName = "p" + Unique.Code(), UserName = "Zhao", Password = "old" });
             service.UpdateS_UserInfoEntity(new S_UserInfoEntity { UserID = user.UserID, Password = "new" });
             S_UserInfoEntity read = service.GetS_UserInfoEntityByID(user.EntityID);
             Assert.Equal("new", read.Password);
@@ -247,16 +227,16 @@ namespace BelriFen.Obrenix.Tests.SystemUsers
         [Fact]
         public void ARoleIDInRemarkGivesTheNewUserThatRole()
         {
-            long role = Args.Ids.Next();
-            S_UserInfoEntity user = service.InsertS_UserInfoEntity(new S_UserInfoEntity { LoginName = "r" + Args.Code(), Remark = role.ToString() });
+            long role = Unique.Id();
+            S_UserInfoEntity user = service.InsertS_UserInfoEntity(new S_UserInfoEntity { LoginName = "r" + Unique.Code(), Remark = role.ToString() });
             Assert.Null(user.Remark);
-            Assert.Contains(new S_UserRoleInfoService(new DataAccess()).GetS_UserRoleInfoCollection(Args.None()), r => r.UserID == user.UserID && r.RoleID == role);
+            Assert.Contains(new S_UserRoleInfoService(new DataAccess()).GetS_UserRoleInfoCollection(Unique.None()), r => r.UserID == user.UserID && r.RoleID == role);
         }
 
         [Fact]
         public void ARemarkThatIsNoRoleIDAddsNothing()
         {
-            string login = "x" + Args.Code();
+            string login = "x" + Unique.Code();
             Assert.Throws<CommonException>(() => service.InsertS_UserInfoEntity(new S_UserInfoEntity { LoginName = login, Remark = "abc" }));
             Assert.Null(service.GetS_UserInfoEntity(new S_UserInfoEntity { LoginName = login }).UserID);
         }
@@ -264,9 +244,9 @@ namespace BelriFen.Obrenix.Tests.SystemUsers
         [Fact]
         public void PagingAppendsTheRecordCount()
         {
-            service.InsertS_UserInfoEntity(new S_UserInfoEntity { LoginName = "a" + Args.Code() });
-            service.InsertS_UserInfoEntity(new S_UserInfoEntity { LoginName = "b" + Args.Code() });
-            List<S_UserInfoEntity> page = service.GetS_UserInfoCollection(Args.Page(1, 1));
+            service.InsertS_UserInfoEntity(new S_UserInfoEntity { LoginName = "a" + Unique.Code() });
+            service.InsertS_UserInfoEntity(new S_UserInfoEntity { LoginName = "b" + Unique.Code() });
+            List<S_UserInfoEntity> page = service.GetS_UserInfoCollection(Unique.Page(1, 1));
             Assert.Equal(2, page.Count);
             Assert.True(int.Parse(page[1].Remark) >= 2);
         }
@@ -288,7 +268,7 @@ namespace BelriFen.Obrenix.Tests.SystemUsers
             service.UpdateS_UserRoleInfoEntity(read);
             Assert.Equal(4, service.GetS_UserRoleInfoEntityByID(first.EntityID).RoleID);
 
-            Assert.Contains(service.GetS_UserRoleInfoCollection(Args.None()), r => r.SetID == second.SetID);
+            Assert.Contains(service.GetS_UserRoleInfoCollection(Unique.None()), r => r.SetID == second.SetID);
             service.RemoveS_UserRoleInfoEntityByID(second.EntityID);
             Assert.Null(service.GetS_UserRoleInfoEntityByID(second.EntityID).RoleID);
         }

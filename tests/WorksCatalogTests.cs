@@ -9,30 +9,6 @@ namespace BelriFen.Obrenix.Tests.Works
     using BelriFen.Obrenix.BusinessImplement;
     using Xunit;
 
-    internal static class Unique
-    {
-        /// <summary>A large random ID, so that rows of parallel tests never share a filter value.</summary>
-        public static long Id()
-        {
-            return (BitConverter.ToInt64(Guid.NewGuid().ToByteArray(), 0) & 0x7FFFFFFFFFFFL) + 1000000000L;
-        }
-
-        public static string Code()
-        {
-            return "C" + Guid.NewGuid().ToString("N");
-        }
-
-        public static Dictionary<string, object> Args(params object[] pairs)
-        {
-            Dictionary<string, object> args = new Dictionary<string, object>();
-            for (int i = 0; i < pairs.Length; i += 2)
-            {
-                args.Add((string)pairs[i], pairs[i + 1]);
-            }
-            return args;
-        }
-    }
-
     public class BrowseInfoTests
     {
         [Fact]
