@@ -40,10 +40,9 @@ BEGIN
   SELECT t.* FROM t_h_designfee t WHERE t.`FeeID` = `FeeID`;
 END //
 
--- InsertH_DesignFeeEntity (override; the name carries H_FeeImage's prefix but H_DesignFeeDBO
--- calls it with H_DesignFee's fields): adds the row and gives it a FeeCode ("DF" and the key)
+-- The insert of H_DesignFeeDBO: adds the row and gives it a FeeCode ("DF" and the key)
 -- when the caller leaves FeeCode empty; the key and the code come back on the entity.
-CREATE PROCEDURE InsertH_FeeImageEntityForCode(IN `CreateTime` DATETIME, IN `CreatorID` BIGINT, INOUT `FeeCode` VARCHAR(128), IN `FeeDetail` TEXT, IN `FeeName` VARCHAR(256), IN `Keyword` TEXT, IN `Remark` TEXT, IN `SortNo` BIGINT, IN `Title` VARCHAR(256), IN `UpdateTime` DATETIME, IN `UpdatorID` BIGINT, IN `Url` TEXT, OUT `FeeID` BIGINT)
+CREATE PROCEDURE InsertH_DesignFeeEntityForCode(IN `CreateTime` DATETIME, IN `CreatorID` BIGINT, INOUT `FeeCode` VARCHAR(128), IN `FeeDetail` TEXT, IN `FeeName` VARCHAR(256), IN `Keyword` TEXT, IN `Remark` TEXT, IN `SortNo` BIGINT, IN `Title` VARCHAR(256), IN `UpdateTime` DATETIME, IN `UpdatorID` BIGINT, IN `Url` TEXT, OUT `FeeID` BIGINT)
 BEGIN
   INSERT INTO t_h_designfee (`CreateTime`, `CreatorID`, `FeeCode`, `FeeDetail`, `FeeName`, `Keyword`, `Remark`, `SortNo`, `Title`, `UpdateTime`, `UpdatorID`, `Url`)
     VALUES (`CreateTime`, `CreatorID`, `FeeCode`, `FeeDetail`, `FeeName`, `Keyword`, `Remark`, `SortNo`, `Title`, `UpdateTime`, `UpdatorID`, `Url`);

@@ -44,7 +44,7 @@ namespace BelriFen.Obrenix.BusinessImplement
         public override void InsertH_DesignFeeEntity(H_DesignFeeEntity item)
         {
             // Inserts always use this procedure name, whatever the connection type.
-            base.InsertEntity("InsertH_FeeImageEntityForCode", item);
+            base.InsertEntity("InsertH_DesignFeeEntityForCode", item);
         }
     }
 }
