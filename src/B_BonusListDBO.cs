@@ -53,11 +53,11 @@ namespace BelriFen.Obrenix.BusinessImplement
                 // Callers must strip the last three items before using the real rows. For example,
                 // 10 rows come back as 13 items.
                 B_BonusListEntity itemRecordCount = new B_BonusListEntity();itemRecordCount.Remark= spArgs["RecordCount"].ToString();
-                B_BonusListEntity itemRecoShouRudCount = new B_BonusListEntity(); itemRecoShouRudCount.Remark = spArgs["ShouRu"].ToString();
-                B_BonusListEntity itemRecoZhiChudCount = new B_BonusListEntity(); itemRecoZhiChudCount.Remark = spArgs["ZhiChu"].ToString();
+                B_BonusListEntity itemShouRu = new B_BonusListEntity(); itemShouRu.Remark = spArgs["ShouRu"].ToString();
+                B_BonusListEntity itemZhiChu = new B_BonusListEntity(); itemZhiChu.Remark = spArgs["ZhiChu"].ToString();
                 items.Add(itemRecordCount);
-                items.Add(itemRecoShouRudCount);
-                items.Add(itemRecoZhiChudCount);
+                items.Add(itemShouRu);
+                items.Add(itemZhiChu);
                 return items;
             }
             #endregion

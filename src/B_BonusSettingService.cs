@@ -44,14 +44,14 @@ namespace BelriFen.Obrenix.BusinessImplement
                 {
                     for (int i = 0; i < args.Count; i++)
                     {
-                        SetBonusSetitingCollection(args);
+                        SetBonusSettingCollection(args);
                     }
                 }
                 else
                 {
                     using (CommonScope scope = new CommonScope(dac))
                     {
-                        SetBonusSetitingCollection(args);
+                        SetBonusSettingCollection(args);
                         scope.Complete();
                     }
                 }
@@ -67,7 +67,7 @@ namespace BelriFen.Obrenix.BusinessImplement
         /// and nine items is a ratio row. Item 0 is SettingID, 1 is BonusType, 2 is SettingName, 3
         /// is SettingCode, and 4 and 5 are joined as BonusObject.
         /// </summary>
-        private void SetBonusSetitingCollection(Dictionary<string, object> args)
+        private void SetBonusSettingCollection(Dictionary<string, object> args)
         {
             // Keys are copied to an array so rows can be taken by position in the dictionary's
             // enumeration order.
@@ -77,38 +77,38 @@ namespace BelriFen.Obrenix.BusinessImplement
             for (int i = 0; i < (args.Count - 1); i++)
             {
                 B_BonusSettingEntity entity = new B_BonusSettingEntity();
-                List<string> moduleAuths = args[Keys[i]] as List<string>;
-                if (moduleAuths.Count == 8)
+                List<string> row = args[Keys[i]] as List<string>;
+                if (row.Count == 8)
                 {
                     // Convert.ToInt64 and bool.Parse throw on text that is not a number or
                     // "True"/"False", which aborts the whole batch.
-                    entity.SettingID = Convert.ToInt64(moduleAuths[0]);
-                    entity.BonusType = Convert.ToInt64(moduleAuths[1]);
-                    entity.SettingName = moduleAuths[2];
-                    entity.SettingCode = moduleAuths[3];
+                    entity.SettingID = Convert.ToInt64(row[0]);
+                    entity.BonusType = Convert.ToInt64(row[1]);
+                    entity.SettingName = row[2];
+                    entity.SettingCode = row[3];
                     // Items 4 and 5 are stored as one string joined by ';', e.g. "a" and "b"
                     // become "a;b".
-                    entity.BonusObject = moduleAuths[4] + ";" + moduleAuths[5];
+                    entity.BonusObject = row[4] + ";" + row[5];
                     // A points row carries a single Bonus value in item 6.
-                    entity.Bonus = Convert.ToInt64(moduleAuths[6]);
-                    entity.IsEnable = bool.Parse(moduleAuths[7]);
+                    entity.Bonus = Convert.ToInt64(row[6]);
+                    entity.IsEnable = bool.Parse(row[7]);
                     entity.Remark = "积分";
                     entity.UpdatorID = long.Parse(args["CreatorID"].ToString());
                     // The updater is always recorded as the 员工 user catalog, whose value text must
                     // parse as a long.
                     entity.UpdatorType = long.Parse(EnumDescriptionAttribute.GetValueText(typeof(EnumUserCatalog), (int)EnumUserCatalog.员工));
                 }
-                else if (moduleAuths.Count == 9)
+                else if (row.Count == 9)
                 {
-                    entity.SettingID = Convert.ToInt64(moduleAuths[0]);
-                    entity.BonusType = Convert.ToInt64(moduleAuths[1]);
-                    entity.SettingName = moduleAuths[2];
-                    entity.SettingCode = moduleAuths[3];
-                    entity.BonusObject = moduleAuths[4] + ";" + moduleAuths[5];
+                    entity.SettingID = Convert.ToInt64(row[0]);
+                    entity.BonusType = Convert.ToInt64(row[1]);
+                    entity.SettingName = row[2];
+                    entity.SettingCode = row[3];
+                    entity.BonusObject = row[4] + ";" + row[5];
                     // A ratio row carries two values, items 6 and 7, in place of a single Bonus.
-                    entity.Proportion1 = Convert.ToInt64(moduleAuths[6]);
-                    entity.Proportion2 = Convert.ToInt64(moduleAuths[7]);
-                    entity.IsEnable = bool.Parse(moduleAuths[8]);
+                    entity.Proportion1 = Convert.ToInt64(row[6]);
+                    entity.Proportion2 = Convert.ToInt64(row[7]);
+                    entity.IsEnable = bool.Parse(row[8]);
                     entity.Remark = "比例";
                     entity.UpdatorID = long.Parse(args["CreatorID"].ToString());
                     entity.UpdatorType = long.Parse(EnumDescriptionAttribute.GetValueText(typeof(EnumUserCatalog), (int)EnumUserCatalog.员工));

@@ -57,12 +57,12 @@ namespace BelriFen.Obrenix.BusinessImplement
                 // name, whatever the provider.
                 sp = "GetE_MessageTemplateCollectionForPaging";
                 lit = (List<E_MessageTemplateEntity>)GetAllBySP(sp, item, args, ref outArgs);
-                E_MessageTemplateEntity UwsWorkflowKpiSummaryEntity = new E_MessageTemplateEntity();
+                E_MessageTemplateEntity recordCountEntity = new E_MessageTemplateEntity();
                 // The total count is carried in Remark on an extra entity appended at the end.
                 // Callers must drop the last element before using the rows. For example, a page of
                 // 10 rows comes back as 11 items.
-                UwsWorkflowKpiSummaryEntity.Remark = outArgs["RecordCount"].ToString();//将总记录数赋给entity的一个备用属性
-                lit.Add(UwsWorkflowKpiSummaryEntity);
+                recordCountEntity.Remark = outArgs["RecordCount"].ToString();//将总记录数赋给entity的一个备用属性
+                lit.Add(recordCountEntity);
                 return lit;
             }
             

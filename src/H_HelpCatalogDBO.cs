@@ -233,17 +233,17 @@ namespace BelriFen.Obrenix.BusinessImplement
         /// </summary>
         public virtual List<H_HelpCatalogEntity> GetH_HelpCatalogCollection(Dictionary<string, object> args)
 		{
-			H_HelpCatalogEntity antity = new H_HelpCatalogEntity();
+			H_HelpCatalogEntity entity = new H_HelpCatalogEntity();
 
             if (dac.conn.GetType().IsAssignableFrom(typeof(OracleConnection)))
             {
                 // The as cast yields null, not an exception, when the base call returns something
                 // other than a List of this entity.
-                return GetAllBySP("PKG_H_HELPCATALOG.GETM_H_HELPCATALOG", antity, args) as List<H_HelpCatalogEntity>;
+                return GetAllBySP("PKG_H_HELPCATALOG.GETM_H_HELPCATALOG", entity, args) as List<H_HelpCatalogEntity>;
             }
             else
             {
-                return GetAllBySP("GetH_HelpCatalogCollection", antity, args) as List<H_HelpCatalogEntity>;
+                return GetAllBySP("GetH_HelpCatalogCollection", entity, args) as List<H_HelpCatalogEntity>;
             }
 
 		}
