@@ -52,9 +52,9 @@ BEGIN
   SELECT t.* FROM t_e_worklist t WHERE t.`CustomerID` = `CustomerID` ORDER BY t.`WorkID` LIMIT 1;
 END //
 
--- Called by E_WorkListDBO (update of an entity without WorkID, through GetByField): changes the work
--- lists of the customer; the fields given (not NULL) are written, the others kept.
-CREATE PROCEDURE UpdateD_WorksInfoEntityByCID(IN `CreateTime` DATETIME, IN `CreatorID` BIGINT, IN `CustomerID` BIGINT, IN `IsShow` TINYINT(1), IN `Remark` TEXT, IN `UpdateTime` DATETIME, IN `UpdatorID` BIGINT, IN `WorkCode` VARCHAR(128), IN `WorkDesc` TEXT, IN `WorkName` VARCHAR(256))
+-- Work lists of a customer changed (GetByField, entity without WorkID): the fields given (not NULL)
+-- are written, the others kept.
+CREATE PROCEDURE UpdateE_WorkListEntityByCID(IN `CreateTime` DATETIME, IN `CreatorID` BIGINT, IN `CustomerID` BIGINT, IN `IsShow` TINYINT(1), IN `Remark` TEXT, IN `UpdateTime` DATETIME, IN `UpdatorID` BIGINT, IN `WorkCode` VARCHAR(128), IN `WorkDesc` TEXT, IN `WorkName` VARCHAR(256))
 BEGIN
   UPDATE t_e_worklist t SET t.`CreateTime` = COALESCE(`CreateTime`, t.`CreateTime`), t.`CreatorID` = COALESCE(`CreatorID`, t.`CreatorID`), t.`IsShow` = COALESCE(`IsShow`, t.`IsShow`), t.`Remark` = COALESCE(`Remark`, t.`Remark`), t.`UpdateTime` = COALESCE(`UpdateTime`, t.`UpdateTime`), t.`UpdatorID` = COALESCE(`UpdatorID`, t.`UpdatorID`), t.`WorkCode` = COALESCE(`WorkCode`, t.`WorkCode`), t.`WorkDesc` = COALESCE(`WorkDesc`, t.`WorkDesc`), t.`WorkName` = COALESCE(`WorkName`, t.`WorkName`)
     WHERE t.`CustomerID` = `CustomerID`;

@@ -41,7 +41,7 @@ namespace BelriFen.Obrenix.BusinessImplement
         public override void UpdateE_WorkListEntity(E_WorkListEntity item)
         {
             if (item.WorkID == null)
-                base.GetByField("UpdateD_WorksInfoEntityByCID", item);
+                base.GetByField("UpdateE_WorkListEntityByCID", item);
             else
                 base.UpdateE_WorkListEntity(item);
         }
