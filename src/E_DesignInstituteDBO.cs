@@ -27,8 +27,8 @@ namespace BelriFen.Obrenix.BusinessImplement
 
         public override void GetE_DesignInstituteEntity(E_DesignInstituteEntity item)
         {
-            // A non-null CustomerID switches the lookup to the customer-number procedure, and only
-            // the SQL Server procedure name is used here, whatever the connection type.
+            // A non-null CustomerID switches the lookup to the customer-number procedure, which has
+            // only a SQL Server name; the key lookup takes the base class's provider switch.
             if (item.CustomerID != null)
             {
                 // GetByField looks the record up by a field other than the primary key.
@@ -36,7 +36,7 @@ namespace BelriFen.Obrenix.BusinessImplement
             }
             else
             {
-                base.GetByKey("GetE_DesignInstituteEntity", item);
+                base.GetE_DesignInstituteEntity(item);
             }
         }
         #endregion
